@@ -1,0 +1,19 @@
+using System.Web.Http;
+
+namespace PrilaDex.WebAPI.Interface.FKF.Common.Interfaces
+{
+    /// <summary>
+    /// Kontroler Kraje.
+    /// </summary>
+    public interface IFKCountriesController
+    {
+        /// <summary>
+        /// Metoda służąca do pobierania danych modułu.
+        /// </summary>
+        /// <remarks>
+        /// Klauzula Where:
+        /// Brak.
+        /// </remarks>
+        IHttpActionResult Get();
+    }
+}

@@ -1,0 +1,34 @@
+namespace PrilaDex.WebAPI.Interface.FKF.Documents.ViewModels.Issue.SaleInvoice
+{
+    using System;
+    using System.Collections.Generic;
+    using System.ComponentModel.DataAnnotations;
+
+    /// <summary>
+    /// One analytic dimension value addressed by its Index.
+    /// </summary>
+    public class DocumentRecordDimensionIssue : IValidatableObject
+    {
+        public int Index { get; set; }
+
+        public string Value { get; set; }
+
+
+        /// <summary>
+        /// Valid Index values are 1 to 10 inclusive. Both errors are tagged with Value, not Index,
+        /// so a client sees them against the Value field.
+        /// </summary>
+        public IEnumerable<ValidationResult> Validate(ValidationContext validationContext)
+        {
+            if (Index < 1)
+            {
+                yield return new ValidationResult("Wartość pola nie może być mniejsza niż 1.", new List<string>() { nameof(Value) });
+            }
+
+            if (Index > 10)
+            {
+                yield return new ValidationResult("Wartość pola nie może być większa od 10.", new List<string>() { nameof(Value) });
+            }
+        }
+    }
+}

@@ -1,0 +1,54 @@
+using System;
+
+using PrilaDex.WebAPI.Base;
+using PrilaDex.WebAPI.Interface.Common.ViewModels;
+using PrilaDex.WebAPI.Interface.Enums;
+
+namespace PrilaDex.WebAPI.Interface.Purchases.ViewModels
+{
+  /// <summary>
+  /// Shorter form of PurchaseDocument for lists. It has no positions, payment or tax attributes.
+  /// </summary>
+  public class PurchaseDocumentListElement
+  {
+    //
+    // Właściwości
+    //
+
+    public int Id { get; set; }
+    public string DocumentNumber { get; set; }
+
+    public bool Active { get; set; }
+    public enumCancelationType Canceled { get; set; }
+    public bool Buffer { get; set; }
+    public bool Settled { get; set; }
+
+    public DateTime? IssueDate { get; set; }
+    public DateTime? PurchaseDate { get; set; }
+    public DateTime? ReceiveDate { get; set; }
+    public DateTime? MaturityDate { get; set; }
+    public DateTime? ForeignDocumentDate { get; set; }
+
+    public string TypeCode { get; set; }
+    public string Series { get; set; }
+    public int NumberInSeries { get; set; }
+
+    public int IssuerId { get; set; }
+    public int? SellerId { get; set; }
+    public int? DelivererId { get; set; }
+
+    public int DepartmentId { get; set; }
+
+    /// <summary>
+    /// The same pair of PLN amounts and document amounts as in PurchaseDocument.
+    /// </summary>
+    public decimal NetValuePLN { get; set; }
+    public decimal VatValuePLN { get; set; }
+
+    public decimal NetValue { get; set; }
+    public decimal GrossValue { get; set; }
+
+    public string Currency { get; set; }
+    public string Description { get; set; }
+  }
+}

@@ -1,0 +1,12 @@
+using System.ComponentModel.DataAnnotations;
+
+namespace PrilaDex.WebAPI.Interface.Reservations.ViewModels
+{
+    /// <summary>
+    /// Separate type only so the contractor reference has its own name; rules come from
+    /// ReservationNewUnitInfo.
+    /// </summary>
+    public class ReservationNewContractor : ReservationNewUnitInfo, IValidatableObject
+    {
+    }
+}
