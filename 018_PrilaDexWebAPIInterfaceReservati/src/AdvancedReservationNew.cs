@@ -37,18 +37,18 @@ namespace PrilaDex.WebAPI.Interface.Reservations.ViewModels
             if (Product == null)
                 yield return new ValidationResult("Pole jest wymagane.", new List<string>() { nameof(Product) });
 
-            if (Type == enumDocumentReservationType.Empty)
+            if (Type == enumDocumentReservationType.None)
                 yield return new ValidationResult("Pole jest wymagane.", new List<string>() { nameof(Type) });
             if (!Enum.IsDefined(typeof(enumDocumentReservationType), Type))
                 yield return new ValidationResult("Wartość pola nie znajduje się w zakresie wyliczenia enumDocumentReservationType.", new List<string>() { nameof(Type) });
 
-            if (Quantity == null && Type == enumDocumentReservationType.Quantity)
-                yield return new ValidationResult($"Pole jest wymagane, jeżeli wartość pola {nameof(Type)} jest równa {enumDocumentReservationType.Quantity}.", new List<string>() { nameof(Quantity) });
-            if (Quantity != null && Quantity <= 0 && Type == enumDocumentReservationType.Quantity)
-                yield return new ValidationResult($"Wartość pola nie może być mniejsza lub równa 0.00, jeżeli wartość pola {nameof(Type)} jest równa {enumDocumentReservationType.Quantity}.", new List<string>() { nameof(Quantity) });
+            if (Quantity == null && Type == enumDocumentReservationType.Qunatity)
+                yield return new ValidationResult($"Pole jest wymagane, jeżeli wartość pola {nameof(Type)} jest równa {enumDocumentReservationType.Qunatity}.", new List<string>() { nameof(Quantity) });
+            if (Quantity != null && Quantity <= 0 && Type == enumDocumentReservationType.Qunatity)
+                yield return new ValidationResult($"Wartość pola nie może być mniejsza lub równa 0.00, jeżeli wartość pola {nameof(Type)} jest równa {enumDocumentReservationType.Qunatity}.", new List<string>() { nameof(Quantity) });
 
-            if ((Deliveries == null || Deliveries.Count == 0) && Type == enumDocumentReservationType.Delivery)
-                yield return new ValidationResult($"Pole jest wymagane, jeżeli wartość pola {nameof(Type)} jest równa {enumDocumentReservationType.Delivery}.", new List<string>() { nameof(Deliveries) });
+            if ((Deliveries == null || Deliveries.Count == 0) && Type == enumDocumentReservationType.IndicationDelivery)
+                yield return new ValidationResult($"Pole jest wymagane, jeżeli wartość pola {nameof(Type)} jest równa {enumDocumentReservationType.IndicationDelivery}.", new List<string>() { nameof(Deliveries) });
 
             // Only membership in enumReservationMode is checked; no Mode value is rejected as
             // empty.

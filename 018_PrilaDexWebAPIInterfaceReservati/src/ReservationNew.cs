@@ -45,25 +45,25 @@ namespace PrilaDex.WebAPI.Interface.Reservations.ViewModels
             if (Product == null)
                 yield return new ValidationResult("Pole jest wymagane.", new List<string>() { nameof(Product) });
 
-            // Empty counts as not given; an undefined numeric value is caught separately below, so
+            // None counts as not given; an undefined numeric value is caught separately below, so
             // one request can report both kinds of Type error.
-            if (Type == enumDocumentReservationType.Empty)
+            if (Type == enumDocumentReservationType.None)
                 yield return new ValidationResult("Pole jest wymagane.", new List<string>() { nameof(Type) });
             if (!Enum.IsDefined(typeof(enumDocumentReservationType), Type))
                 yield return new ValidationResult("Wartość pola nie znajduje się w zakresie wyliczenia enumDocumentReservationType.", new List<string>() { nameof(Type) });
 
-            // Quantity is only required and range-checked for Quantity reservations; for other
+            // Quantity is only required and range-checked for Qunatity reservations; for other
             // types any value, including null or negative, passes here.
-            if (Quantity == null && Type == enumDocumentReservationType.Quantity)
-                yield return new ValidationResult($"Pole jest wymagane, jeżeli wartość pola {nameof(Type)} jest równa {enumDocumentReservationType.Quantity}.", new List<string>() { nameof(Quantity) });
+            if (Quantity == null && Type == enumDocumentReservationType.Qunatity)
+                yield return new ValidationResult($"Pole jest wymagane, jeżeli wartość pola {nameof(Type)} jest równa {enumDocumentReservationType.Qunatity}.", new List<string>() { nameof(Quantity) });
             // Zero is rejected as well as negatives, so 0.00 fails.
-            if (Quantity != null && Quantity <= 0 && Type == enumDocumentReservationType.Quantity)
-                yield return new ValidationResult($"Wartość pola nie może być mniejsza lub równa 0.00, jeżeli wartość pola {nameof(Type)} jest równa {enumDocumentReservationType.Quantity}.", new List<string>() { nameof(Quantity) });
+            if (Quantity != null && Quantity <= 0 && Type == enumDocumentReservationType.Qunatity)
+                yield return new ValidationResult($"Wartość pola nie może być mniejsza lub równa 0.00, jeżeli wartość pola {nameof(Type)} jest równa {enumDocumentReservationType.Qunatity}.", new List<string>() { nameof(Quantity) });
 
-            // Delivery reservations need at least one delivery; an empty list fails the same as
-            // null.
-            if ((Deliveries == null || Deliveries.Count == 0) && Type == enumDocumentReservationType.Delivery)
-                yield return new ValidationResult($"Pole jest wymagane, jeżeli wartość pola {nameof(Type)} jest równa {enumDocumentReservationType.Delivery}.", new List<string>() { nameof(Deliveries) });
+            // IndicationDelivery reservations need at least one delivery; an empty list fails the
+            // same as null.
+            if ((Deliveries == null || Deliveries.Count == 0) && Type == enumDocumentReservationType.IndicationDelivery)
+                yield return new ValidationResult($"Pole jest wymagane, jeżeli wartość pola {nameof(Type)} jest równa {enumDocumentReservationType.IndicationDelivery}.", new List<string>() { nameof(Deliveries) });
         }
         #endregion
     }

@@ -12,7 +12,7 @@ namespace PrilaDex.WebAPI.Interface.Attributes
         /// Code and Name are fixed at construction. With AllowMultiple false, an enum or field
         /// carries at most one such pair.
         /// </summary>
-        public DictionaryDescriptionAttribute(string code, string name)
+        public DictionaryDescriptionAttribute(string code, string name = null)
         {
             Code = code;
             Name = name;

@@ -34,9 +34,9 @@ namespace PrilaDex.WebAPI.Interface.Enums
         [EnumPolishName("Rozbicie po stronie ma, zapis posiada jedno konto przeciwstawne")]
         Credit_SplitInCreditWithSingleOpposingAccount = 201,
         /// <summary>
-        /// Rozbicie po stronie ma, zapis posiada jedno konto przeciwstawne
+        /// Brak rozbicia, zapis posiada jedno konto przeciwstawne
         /// </summary>
-        [EnumPolishName("Rozbicie po stronie ma, zapis posiada jedno konto przeciwstawne")]
+        [EnumPolishName("Brak rozbicia, zapis posiada jedno konto przeciwstawne")]
         Credit_WithoutSplitWithSingleOpposingAccount = 203
     }
 }

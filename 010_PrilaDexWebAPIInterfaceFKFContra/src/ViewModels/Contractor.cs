@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
+using PrilaDex.WebAPI.Interface.Contractors.ViewModels;
 using PrilaDex.WebAPI.Interface.FKF.Common.ViewModels;
 using Enums = PrilaDex.WebAPI.Interface.Enums;
 

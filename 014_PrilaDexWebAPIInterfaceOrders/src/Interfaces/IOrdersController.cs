@@ -1,6 +1,5 @@
 using System;
 using System.Web.Http;
-using PrilaDex.WebAPI.Interface.Common.Consts;
 
 namespace PrilaDex.WebAPI.Interface.Orders.Interfaces
 {

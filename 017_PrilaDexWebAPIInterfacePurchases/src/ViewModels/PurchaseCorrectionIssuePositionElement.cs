@@ -3,6 +3,7 @@ using System.Linq;
 using System.ComponentModel.DataAnnotations;
 
 using PrilaDex.WebAPI.Base;
+using PrilaDex.WebAPI.Interface.Common.ViewModels;
 
 namespace PrilaDex.WebAPI.Interface.Purchases.ViewModels
 {

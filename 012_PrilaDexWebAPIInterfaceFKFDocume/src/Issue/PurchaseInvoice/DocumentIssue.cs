@@ -3,7 +3,6 @@ namespace PrilaDex.WebAPI.Interface.FKF.Documents.ViewModels.Issue.PurchaseInvoi
     using Common.Attributes;
     using Database.Attributes;
     using Interface.Enums;
-    using Modules;
     using Predefined;
     using PrilaDex.WebAPI.Base.ExtensionMethods;
     using System;
@@ -151,7 +150,7 @@ namespace PrilaDex.WebAPI.Interface.FKF.Documents.ViewModels.Issue.PurchaseInvoi
             }
 
             // Unlike the sale invoice, any defined enumFKSplitPaymentType member passes here, not
-            // only ModeA and ModeB.
+            // only None and SplitPayment.
             if (!Enum.IsDefined(typeof(enumFKSplitPaymentType), SplitPaymentType))
             {
                 yield return new ValidationResult("Wartość pola nie znajduje się w zakresie wyliczenia enumFKSplitPaymentType.", new List<string>() { nameof(SplitPaymentType) });

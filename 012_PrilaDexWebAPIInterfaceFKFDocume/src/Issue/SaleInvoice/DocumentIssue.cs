@@ -3,7 +3,6 @@ namespace PrilaDex.WebAPI.Interface.FKF.Documents.ViewModels.Issue.SaleInvoice
     using Common.Attributes;
     using Database.Attributes;
     using Interface.Enums;
-    using Modules;
     using Predefined;
     using PrilaDex.WebAPI.Base.ExtensionMethods;
     using System;
@@ -157,13 +156,13 @@ namespace PrilaDex.WebAPI.Interface.FKF.Documents.ViewModels.Issue.SaleInvoice
                     new List<string>() { nameof(CurrencyRateType) });
             }
 
-            // Only ModeA and ModeB are accepted here, so any other member of
-            // enumFKSplitPaymentType fails on a sale invoice even though it is a defined value.
+            // A sale invoice carries either no split payment or the split payment, so any other
+            // member of enumFKSplitPaymentType fails here even though it is a defined value.
             // The purchase invoice accepts every defined member instead.
-            if (SplitPaymentType != enumFKSplitPaymentType.ModeA && SplitPaymentType != enumFKSplitPaymentType.ModeB)
+            if (SplitPaymentType != enumFKSplitPaymentType.None && SplitPaymentType != enumFKSplitPaymentType.SplitPayment)
             {
                 yield return new ValidationResult(
-                    $"Wartość pola może przyjmować wartości {enumFKSplitPaymentType.ModeA} oraz {enumFKSplitPaymentType.ModeB}.",
+                    $"Wartość pola może przyjmować wartości {enumFKSplitPaymentType.None} oraz {enumFKSplitPaymentType.SplitPayment}.",
                     new List<string>() { nameof(SplitPaymentType) });
             }
 

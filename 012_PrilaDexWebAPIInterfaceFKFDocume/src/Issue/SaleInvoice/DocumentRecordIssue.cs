@@ -3,7 +3,6 @@ namespace PrilaDex.WebAPI.Interface.FKF.Documents.ViewModels.Issue.SaleInvoice
     using Common.Attributes;
     using Database.Attributes;
     using Interface.Enums;
-    using Modules;
     using Predefined;
     using PrilaDex.WebAPI.Base.ExtensionMethods;
     using System;

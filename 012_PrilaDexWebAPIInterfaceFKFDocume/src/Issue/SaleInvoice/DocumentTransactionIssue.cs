@@ -2,7 +2,6 @@ namespace PrilaDex.WebAPI.Interface.FKF.Documents.ViewModels.Issue.SaleInvoice
 {
     using Database.Attributes;
     using Interface.Enums;
-    using Modules;
     using Predefined;
     using System;
     using System.Collections.Generic;

@@ -2,7 +2,6 @@ namespace PrilaDex.WebAPI.Interface.FKF.Documents.ViewModels.Issue.SaleInvoice
 {
     using Common.Attributes;
     using Interface.Enums;
-    using Modules;
     using PrilaDex.WebAPI.Base.ExtensionMethods;
     using System;
     using System.Collections.Generic;
