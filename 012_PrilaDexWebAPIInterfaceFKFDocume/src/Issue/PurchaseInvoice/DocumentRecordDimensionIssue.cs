@@ -12,19 +12,18 @@ namespace PrilaDex.WebAPI.Interface.FKF.Documents.ViewModels.Issue.PurchaseInvoi
 
 
         /// <summary>
-        /// Valid Index values are 1 to 10 inclusive. Both errors are reported against Value, not
-        /// Index.
+        /// Valid Index values are 1 to 10 inclusive. Both errors are reported against Index.
         /// </summary>
         public IEnumerable<ValidationResult> Validate(ValidationContext validationContext)
         {
             if (Index < 1)
             {
-                yield return new ValidationResult("Wartość pola nie może być mniejsza niż 1.", new List<string>() { nameof(Value) });
+                yield return new ValidationResult("Wartość pola nie może być mniejsza niż 1.", new List<string>() { nameof(Index) });
             }
 
             if (Index > 10)
             {
-                yield return new ValidationResult("Wartość pola nie może być większa od 10.", new List<string>() { nameof(Value) });
+                yield return new ValidationResult("Wartość pola nie może być większa od 10.", new List<string>() { nameof(Index) });
             }
         }
     }

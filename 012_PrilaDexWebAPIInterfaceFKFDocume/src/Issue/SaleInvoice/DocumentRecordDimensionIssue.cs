@@ -15,19 +15,19 @@ namespace PrilaDex.WebAPI.Interface.FKF.Documents.ViewModels.Issue.SaleInvoice
 
 
         /// <summary>
-        /// Valid Index values are 1 to 10 inclusive. Both errors are tagged with Value, not Index,
-        /// so a client sees them against the Value field.
+        /// Valid Index values are 1 to 10 inclusive. Both errors are tagged with Index, the field
+        /// that is checked.
         /// </summary>
         public IEnumerable<ValidationResult> Validate(ValidationContext validationContext)
         {
             if (Index < 1)
             {
-                yield return new ValidationResult("Wartość pola nie może być mniejsza niż 1.", new List<string>() { nameof(Value) });
+                yield return new ValidationResult("Wartość pola nie może być mniejsza niż 1.", new List<string>() { nameof(Index) });
             }
 
             if (Index > 10)
             {
-                yield return new ValidationResult("Wartość pola nie może być większa od 10.", new List<string>() { nameof(Value) });
+                yield return new ValidationResult("Wartość pola nie może być większa od 10.", new List<string>() { nameof(Index) });
             }
         }
     }

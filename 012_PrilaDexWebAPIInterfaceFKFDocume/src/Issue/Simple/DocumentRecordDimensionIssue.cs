@@ -19,9 +19,9 @@ namespace PrilaDex.WebAPI.Interface.FKF.Documents.ViewModels.Issue.Simple {
         public IEnumerable<ValidationResult> Validate(ValidationContext validationContext) {
 
             if (Index < 1)
-                yield return new ValidationResult("Wartość pola nie może być mniejsza niż 1.", new List<string>() { "Value" });
+                yield return new ValidationResult("Wartość pola nie może być mniejsza niż 1.", new List<string>() { "Index" });
             if (Index > 10)
-                yield return new ValidationResult("Wartość pola nie może być większa od 10.", new List<string>() { "Value" });
+                yield return new ValidationResult("Wartość pola nie może być większa od 10.", new List<string>() { "Index" });
 
         }
     }
