@@ -13,7 +13,9 @@ using Xunit;
 
 namespace PrilaDex.WebAPI.Interface.Tests
 {
-    public class OrdersController : ApiController
+    // The controllers are internal: only RouteTests' resolver hands them to Web API, so a server
+    // that looks for controllers on its own (the example's) does not pick them up.
+    internal class OrdersController : ApiController
     {
         [WebApiRoute("/list")]
         public string GetList() => "list";
@@ -25,7 +27,7 @@ namespace PrilaDex.WebAPI.Interface.Tests
         public string GetVersioned() => "versioned";
     }
 
-    public class ProductsController : ApiController
+    internal class ProductsController : ApiController
     {
         [WebApiRoute("/{code}", Order = -1)]
         public string GetByCode(string code) => "code:" + code;
@@ -35,14 +37,14 @@ namespace PrilaDex.WebAPI.Interface.Tests
     }
 
     [RoutePrefix("shop")]
-    public class ShopItemsController : ApiController
+    internal class ShopItemsController : ApiController
     {
         [WebApiRoute("/list")]
         public string GetList() => "shop";
     }
 
     [ControllerName("Zamowienia")]
-    public class PolishOrdersController : ApiController
+    internal class PolishOrdersController : ApiController
     {
         [WebApiRoute("/list")]
         public string GetList() => "zamowienia";
