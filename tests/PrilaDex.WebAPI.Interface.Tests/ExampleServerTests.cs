@@ -2,6 +2,7 @@ using System;
 using System.Net;
 using System.Net.Http;
 using System.Text;
+using System.Threading.Tasks;
 using Newtonsoft.Json.Linq;
 using PrilaDex.WebAPI.Interface.Example;
 using Xunit;
@@ -14,24 +15,24 @@ namespace PrilaDex.WebAPI.Interface.Tests
         private static StringContent Json(string body) => new StringContent(body, Encoding.UTF8, "application/json");
 
         [Fact]
-        public void EmployeeIsAddedReadBackAndRefusedWithoutCode()
+        public async Task EmployeeIsAddedReadBackAndRefusedWithoutCode()
         {
             using (var client = new HttpClient(Program.CreateServer()) { BaseAddress = new Uri("http://localhost/") })
             {
-                var created = client.PostAsync("api/FKEmployees", Json("{'Code':'T9','Name':'Jan','Surname':'Kowalski','Address':{'City':'Lublin'}}")).Result;
+                var created = await client.PostAsync("api/FKEmployees", Json("{'Code':'T9','Name':'Jan','Surname':'Kowalski','Address':{'City':'Lublin'}}"));
                 Assert.Equal(HttpStatusCode.Created, created.StatusCode);
 
-                var read = client.GetAsync("api/FKEmployees/code/T9").Result;
+                var read = await client.GetAsync("api/FKEmployees/code/T9");
                 Assert.Equal(HttpStatusCode.OK, read.StatusCode);
-                Assert.Equal("Lublin", (string)JObject.Parse(read.Content.ReadAsStringAsync().Result)["Address"]["City"]);
+                Assert.Equal("Lublin", (string)JObject.Parse(await read.Content.ReadAsStringAsync())["Address"]["City"]);
 
-                var refused = client.PostAsync("api/FKEmployees", Json("{'Name':'Anna','Surname':'Nowak'}")).Result;
+                var refused = await client.PostAsync("api/FKEmployees", Json("{'Name':'Anna','Surname':'Nowak'}"));
                 Assert.Equal(HttpStatusCode.BadRequest, refused.StatusCode);
-                var modelState = (JObject)JObject.Parse(refused.Content.ReadAsStringAsync().Result)["ModelState"];
+                var modelState = (JObject)JObject.Parse(await refused.Content.ReadAsStringAsync())["ModelState"];
                 Assert.Equal(new[] { "Pole jest wymagane." }, modelState["employee.Code"].ToObject<string[]>());
                 Assert.Single(modelState);
 
-                Assert.Equal(HttpStatusCode.NotFound, client.GetAsync("api/FKEmployees/code/BRAK").Result.StatusCode);
+                Assert.Equal(HttpStatusCode.NotFound, (await client.GetAsync("api/FKEmployees/code/BRAK")).StatusCode);
             }
         }
     }

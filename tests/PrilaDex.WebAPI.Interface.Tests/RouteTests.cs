@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Net;
 using System.Net.Http;
 using System.Text.RegularExpressions;
+using System.Threading.Tasks;
 using System.Web.Http;
 using System.Web.Http.Controllers;
 using System.Web.Http.Dispatcher;
@@ -76,39 +77,39 @@ namespace PrilaDex.WebAPI.Interface.Tests
             return config;
         }
 
-        private static (HttpStatusCode, string) Get(HttpConfiguration config, string path)
+        private static async Task<(HttpStatusCode, string)> Get(HttpConfiguration config, string path)
         {
             using (var client = new HttpClient(new HttpServer(config)))
             {
-                var response = client.GetAsync("http://localhost" + path).Result;
-                return (response.StatusCode, response.Content.ReadAsStringAsync().Result);
+                var response = await client.GetAsync("http://localhost" + path);
+                return (response.StatusCode, await response.Content.ReadAsStringAsync());
             }
         }
 
         [Fact]
-        public void ActionsAreRoutedUnderApiAndControllerName()
+        public async Task ActionsAreRoutedUnderApiAndControllerName()
         {
             var config = Configure();
 
-            Assert.Equal((HttpStatusCode.OK, "\"list\""), Get(config, "/api/Orders/list"));
-            Assert.Equal((HttpStatusCode.OK, "\"all\""), Get(config, "/api/Orders"));
-            Assert.Equal((HttpStatusCode.OK, "\"versioned\""), Get(config, "/api/v1/Orders/list"));
-            Assert.Equal(HttpStatusCode.NotFound, Get(config, "/api/vX/Orders/list").Item1);
-            Assert.Equal((HttpStatusCode.OK, "\"shop\""), Get(config, "/shop/ShopItems/list"));
-            Assert.Equal(HttpStatusCode.NotFound, Get(config, "/api/ShopItems/list").Item1);
-            Assert.Equal((HttpStatusCode.OK, "\"zamowienia\""), Get(config, "/api/Zamowienia/list"));
-            Assert.Equal(HttpStatusCode.NotFound, Get(config, "/api/PolishOrders/list").Item1);
+            Assert.Equal((HttpStatusCode.OK, "\"list\""), await Get(config, "/api/Orders/list"));
+            Assert.Equal((HttpStatusCode.OK, "\"all\""), await Get(config, "/api/Orders"));
+            Assert.Equal((HttpStatusCode.OK, "\"versioned\""), await Get(config, "/api/v1/Orders/list"));
+            Assert.Equal(HttpStatusCode.NotFound, (await Get(config, "/api/vX/Orders/list")).Item1);
+            Assert.Equal((HttpStatusCode.OK, "\"shop\""), await Get(config, "/shop/ShopItems/list"));
+            Assert.Equal(HttpStatusCode.NotFound, (await Get(config, "/api/ShopItems/list")).Item1);
+            Assert.Equal((HttpStatusCode.OK, "\"zamowienia\""), await Get(config, "/api/Zamowienia/list"));
+            Assert.Equal(HttpStatusCode.NotFound, (await Get(config, "/api/PolishOrders/list")).Item1);
         }
 
         [Fact]
-        public void NameAndOrderReachTheRoute()
+        public async Task NameAndOrderReachTheRoute()
         {
             var config = Configure();
 
             // The route table keeps the template without its inline constraint.
             Assert.Equal("api/v{version}/Orders/list", config.Routes["VersionedOrders"].RouteTemplate);
             // Order -1 puts the parameter route before the literal one.
-            Assert.Equal((HttpStatusCode.OK, "\"code:new\""), Get(config, "/api/Products/new"));
+            Assert.Equal((HttpStatusCode.OK, "\"code:new\""), await Get(config, "/api/Products/new"));
         }
 
         [Fact]
