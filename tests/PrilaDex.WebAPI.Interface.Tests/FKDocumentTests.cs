@@ -1,5 +1,6 @@
 using PrilaDex.WebAPI.Interface.FKF.Documents.ViewModels.Issue;
 using Xunit;
+using static PrilaDex.WebAPI.Interface.Tests.Messages;
 using Custom = PrilaDex.WebAPI.Interface.FKF.Documents.ViewModels.Issue.Custom;
 using PurchaseInvoice = PrilaDex.WebAPI.Interface.FKF.Documents.ViewModels.Issue.PurchaseInvoice;
 using SaleInvoice = PrilaDex.WebAPI.Interface.FKF.Documents.ViewModels.Issue.SaleInvoice;
@@ -10,7 +11,6 @@ namespace PrilaDex.WebAPI.Interface.Tests
     /// <summary>J11: FK documents, Simple, SaleInvoice, PurchaseInvoice and Custom.</summary>
     public class FKDocumentTests
     {
-        private const string Required = "\"Pole jest wymagane.\"";
         private const string SimpleBody = "{'TypeCode':'DP','DocumentNumber':'DP 1/2024','YearId':1,'Records':[{'Account':{'Synthetic':100},'ValuePLN':10.00}]}";
         private const string InvoiceHeader = "'TypeCode':'FS','DocumentNumber':'FS 1/2024','YearId':1,'ContractorPosition':7,'Records':[{'Account':{'Synthetic':201}}],'VatRegisters':[{'DefinitionId':1,'VatRate':'23'}]";
         private const string JpkFlags = "\"Wartość pola nie składa się z flag wyliczenia enumJPK_V7DocumentAttribute.\" [JPK_V7Attributes]";

@@ -4,13 +4,13 @@ using PrilaDex.WebAPI.Interface.FKF.Common.ViewModels;
 using PrilaDex.WebAPI.Interface.FKF.Contractors.ViewModels;
 using PrilaDex.WebAPI.Interface.FKF.Employees.ViewModels;
 using Xunit;
+using static PrilaDex.WebAPI.Interface.Tests.Messages;
 
 namespace PrilaDex.WebAPI.Interface.Tests
 {
     /// <summary>J7: settlement filter; J8: FK dimension and filter; J9: FK partner; J10: FK employee.</summary>
     public class FKTests
     {
-        private const string Required = "\"Pole jest wymagane.\"";
 
         [Fact]
         public void SettlementFilterNeedsSubjectTypeWithPosition()

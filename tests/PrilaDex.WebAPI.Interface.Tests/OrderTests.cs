@@ -1,22 +1,14 @@
 using PrilaDex.WebAPI.Interface.Orders.ViewModels;
 using PrilaDex.WebAPI.Interface.OwnOrders.ViewModels;
 using Xunit;
+using static PrilaDex.WebAPI.Interface.Tests.Messages;
 
 namespace PrilaDex.WebAPI.Interface.Tests
 {
     /// <summary>J12: customer order, created and edited; J13: own order.</summary>
     public class OrderTests
     {
-        private const string Required = "\"Pole jest wymagane.\"";
         private const string Header = "'TypeCode':'ZK','Series':'ZK','Department':'MAG','PaymentRegistry':{'Id':1},'PaymentFormId':2,'Buyer':{'Id':1},'Recipient':{'Code':'K1'}";
-        private const string ElementsSum = "\"Wartość pola nie może być różna, niż suma wartości wskazanych elementów kompletu.\" [Value]";
-        private const string DeliveriesSum = "\"Wartość pola nie może być różna, niż suma ilości we wskazanych dostawach.\" [Quantity]";
-        private static readonly string[] IdCodeOrData =
-        {
-            "\"Pole jest wymagane, jeżeli pola Id i Code są puste.\" [Data]",
-            "\"Pole jest wymagane, jeżeli pola Code i Data są puste.\" [Id]",
-            "\"Pole jest wymagane, jeżeli pola Id i Data są puste.\" [Code]",
-        };
 
         [Fact]
         public void OrderNeedsPositionsAndSetElementsAddUp()

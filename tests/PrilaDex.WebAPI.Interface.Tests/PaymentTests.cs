@@ -1,6 +1,7 @@
 using PrilaDex.WebAPI.Interface.Payments.ViewModels.Issue;
 using PrilaDex.WebAPI.Interface.Payments.ViewModels.IssueKP;
 using Xunit;
+using static PrilaDex.WebAPI.Interface.Tests.Messages;
 
 #pragma warning disable CS0612 // PaymentKPIssue and its parts are obsolete but still served.
 
@@ -9,7 +10,6 @@ namespace PrilaDex.WebAPI.Interface.Tests
     /// <summary>J14: payment, settlement and cash receipt (KP).</summary>
     public class PaymentTests
     {
-        private const string Required = "\"Pole jest wymagane.\"";
         private const string Payment = "'TypeCode':'KP','Series':'KP','PaymentRegistry':{'Id':1},'TotalValue':100";
         private const string RateWithCurrency = "\"Wartość pola nie może być mniejsza lub równa 0.00, jeżeli pole Currency nie jest puste.\" [CurrencyRate]";
 

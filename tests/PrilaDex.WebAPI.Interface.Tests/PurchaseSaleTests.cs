@@ -1,18 +1,17 @@
 using PrilaDex.WebAPI.Interface.Purchases.ViewModels;
 using PrilaDex.WebAPI.Interface.Sales.ViewModels;
 using Xunit;
+using static PrilaDex.WebAPI.Interface.Tests.Messages;
 
 namespace PrilaDex.WebAPI.Interface.Tests
 {
     /// <summary>J15: purchase document and correction; J17: sale document and correction.</summary>
     public class PurchaseSaleTests
     {
-        private const string Required = "\"Pole jest wymagane.\"";
         private const string Header = "'TypeCode':'FZ','Series':'FZ','Department':'MAG','PaymentRegistry':{'Id':1},'PaymentFormId':2";
         private const string Position = "'Positions':[{'Code':'T1','Quantity':1,'Value':10}]";
         private const string Correction = "'MasterDocumentNumber':'FZ 1/2024','TypeCode':'KFZ','Series':'KFZ'";
         private const string JpkFlags = "\"Wartość pola nie składa się z flag wyliczenia enumJPK_V7DocumentAttribute.\" [JPK_V7Attributes]";
-        private const string ElementsSum = "\"Wartość pola nie może być różna, niż suma wartości wskazanych elementów kompletu.\" [Value]";
         private const string CorrectedElementsSum = "\"Wartość pola nie może być różna, niż suma wartości w kolekcji elementów.\" [Value]";
         private const string RegistryForForm = "\"Pole jest wymagane, gdy pole PaymentFormId nie jest puste.\" [PaymentRegistry]";
         private const string FormForRegistry = "\"Pole jest wymagane, gdy pole PaymentRegistry nie jest puste.\" [PaymentFormId]";
@@ -71,12 +70,7 @@ namespace PrilaDex.WebAPI.Interface.Tests
             Assert.Equal(new[] { "\"Wartość pola nie może być mniejsza od 0.00.\" [Quantity]", CorrectedElementsSum },
                 Body.Validate<PurchaseCorrectionIssuePosition>("{'Quantity':-1,'Value':15,'Elements':[{'Value':10},null]}"));
 
-            Assert.Equal(new[]
-            {
-                "\"Pole jest wymagane, jeżeli pola Id i Code są puste.\" [Data]",
-                "\"Pole jest wymagane, jeżeli pola Code i Data są puste.\" [Id]",
-                "\"Pole jest wymagane, jeżeli pola Id i Data są puste.\" [Code]",
-            }, Body.Validate<PurchaseDocumentIssueContractor>("{'Id':0}"));
+            Assert.Equal(IdCodeOrData, Body.Validate<PurchaseDocumentIssueContractor>("{'Id':0}"));
             Assert.Equal(new[] { Required + " [Data]" }, Body.Validate<PurchaseCorrectionIssueContractor>("{'DeliveryAddressCode':'D'}"));
             Assert.Equal(new[] { Required + " [FullPath]" }, Body.Validate<PurchaseDocumentIssueCatalog>("{}"));
             Assert.Equal(new[] { Required + " [Code]" }, Body.Validate<PurchaseDocumentIssueKind>("{}"));
@@ -90,7 +84,7 @@ namespace PrilaDex.WebAPI.Interface.Tests
             Assert.Empty(Body.Validate(document.Positions[0]));
             Assert.Equal(new[] { JpkFlags }, Body.Validate<SaleDocumentIssue>("{" + Header + "," + Position + ",'JPK_V7Attributes':2097152}"));
 
-            Assert.Equal(new[] { "\"Wartość pola nie może być różna, niż suma ilości we wskazanych dostawach.\" [Quantity]" },
+            Assert.Equal(new[] { DeliveriesSum },
                 Body.Validate<SaleDocumentIssuePosition>("{'Code':'T1','Quantity':4,'Value':10,'Deliveries':[{'Id':1,'Quantity':2},{'Code':'D2','Quantity':3}]}"));
         }
 

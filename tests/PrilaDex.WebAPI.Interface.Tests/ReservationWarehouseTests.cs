@@ -1,13 +1,13 @@
 using PrilaDex.WebAPI.Interface.Reservations.ViewModels;
 using PrilaDex.WebAPI.Interface.Warehouse.ViewModels;
 using Xunit;
+using static PrilaDex.WebAPI.Interface.Tests.Messages;
 
 namespace PrilaDex.WebAPI.Interface.Tests
 {
     /// <summary>J16: plain and advanced reservation; J18: warehouse document.</summary>
     public class ReservationWarehouseTests
     {
-        private const string Required = "\"Pole jest wymagane.\"";
         private const string Parts = "'Warehouse':{'Code':'MAG'},'Contractor':{'Id':1},'Product':{'Code':'T1'}";
         private const string QuantityAboveZero = "\"Wartość pola nie może być mniejsza lub równa 0.00, jeżeli wartość pola Type jest równa Qunatity.\" [Quantity]";
         private const string ModeRange = "\"Wartość pola nie znajduje się w zakresie wyliczenia enumReservationMode.\" [Mode]";
@@ -99,15 +99,10 @@ namespace PrilaDex.WebAPI.Interface.Tests
                 Required + " [Code]",
                 "\"Wartość pola nie może być mniejsza lub równa 0.00.\" [Quantity]",
                 "\"Wartość pola nie może być mniejsza od 0.00.\" [Value]",
-                "\"Wartość pola nie może być różna, niż suma ilości we wskazanych dostawach.\" [Quantity]",
+                DeliveriesSum,
             }, Body.Validate<WarehouseDocumentIssuePosition>("{'Quantity':-1,'Value':-1,'Deliveries':[]}"));
             Assert.Empty(Body.Validate<WarehouseDocumentIssuePosition>("{'Code':'T','Quantity':4.00,'Deliveries':[{'Id':1,'Quantity':2.5},{'Code':'D','Quantity':1.5}]}"));
-            Assert.Equal(new[]
-            {
-                "\"Pole jest wymagane, jeżeli pola Id i Code są puste.\" [Data]",
-                "\"Pole jest wymagane, jeżeli pola Code i Data są puste.\" [Id]",
-                "\"Pole jest wymagane, jeżeli pola Id i Data są puste.\" [Code]",
-            }, Body.Validate<WarehouseDocumentIssueContractor>("{'Id':0}"));
+            Assert.Equal(IdCodeOrData, Body.Validate<WarehouseDocumentIssueContractor>("{'Id':0}"));
             Assert.Equal(new[] { Required + " [Name]" }, Body.Validate<WarehouseDocumentIssueContractorData>("{}"));
             Assert.Equal(IdOrCode, Body.Validate<WarehouseDocumentIssueReceivingWarehouse>("{}"));
             Assert.Equal(new[] { IdOrCode[0], IdOrCode[1], "\"Wartość pola nie może być mniejsza lub równa 0.00.\" [Quantity]" },
