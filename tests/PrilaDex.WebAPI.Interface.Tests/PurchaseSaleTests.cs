@@ -52,7 +52,7 @@ namespace PrilaDex.WebAPI.Interface.Tests
                 JpkFlags,
                 FormForRegistry,
             }, Body.Validate<PurchaseCorrectionIssue>("{'MasterDocumentId':0,'JPK_V7Attributes':2097152,'PaymentRegistry':{'Id':1},'PaymentFormId':0}"));
-            Assert.Equal(new[] { Required + " [MasterDocumentNumber]" }, Body.Validate<PurchaseCorrectionIssue>("{'MasterDocumentId':9,'TypeCode':'KFZ','Series':'KFZ'}"));
+            Assert.Empty(Body.Validate<PurchaseCorrectionIssue>("{'MasterDocumentId':9,'TypeCode':'KFZ','Series':'KFZ'}"));
         }
 
         [Fact]

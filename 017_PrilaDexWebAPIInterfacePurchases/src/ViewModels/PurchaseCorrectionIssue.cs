@@ -26,7 +26,7 @@ namespace PrilaDex.WebAPI.Interface.Purchases.ViewModels
       }
 
       // TypeCode, Series and MasterDocumentNumber are checked one by one. An empty
-      // MasterDocumentNumber therefore gives a second error here, even when MasterDocumentId is a
+      // MasterDocumentNumber gives a second error here only when MasterDocumentId is not a
       // positive value.
       if (string.IsNullOrEmpty(this.TypeCode))
         yield return new ValidationResult("Pole jest wymagane.", new List<string>() { "TypeCode" });
@@ -34,7 +34,7 @@ namespace PrilaDex.WebAPI.Interface.Purchases.ViewModels
       if (string.IsNullOrEmpty(this.Series))
         yield return new ValidationResult("Pole jest wymagane.", new List<string>() { "Series" });
 
-      if (string.IsNullOrEmpty(this.MasterDocumentNumber))
+      if ((this.MasterDocumentId == null || this.MasterDocumentId <= 0) && string.IsNullOrEmpty(this.MasterDocumentNumber))
         yield return new ValidationResult("Pole jest wymagane.", new List<string>() { "MasterDocumentNumber" });
 
       // A null value skips the check. A set value must be made up only of flags defined in
@@ -63,7 +63,7 @@ namespace PrilaDex.WebAPI.Interface.Purchases.ViewModels
     public int? MasterDocumentId { get; set; }
 
     /// <summary>
-    /// Validate requires this value even when MasterDocumentId is set.
+    /// Validate requires this value when MasterDocumentId is not a positive value.
     /// </summary>
     public string MasterDocumentNumber { get; set; }
 
