@@ -114,6 +114,7 @@ namespace PrilaDex.WebAPI.Interface.Tests
                 JpkFlags,
                 FormForRegistry,
             }, Body.Validate<SaleCorrectionIssue>("{'JPK_V7Attributes':2097152,'PaymentRegistry':{'Id':1}}"));
+            Assert.Empty(Body.Validate<SaleCorrectionIssue>("{'MasterDocumentId':1,'TypeCode':'KFS','Series':'KFS'}"));
             Assert.Equal(new[] { RegistryForForm }, Body.Validate<SaleCorrectionIssue>("{'MasterDocumentId':1,'MasterDocumentNumber':'FS 1','TypeCode':'KFS','Series':'KFS','PaymentFormId':3}"));
         }
 

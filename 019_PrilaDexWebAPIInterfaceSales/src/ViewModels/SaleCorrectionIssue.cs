@@ -45,9 +45,9 @@ namespace PrilaDex.WebAPI.Interface.Sales.ViewModels
                 yield return new System.ComponentModel.DataAnnotations.ValidationResult("Pole jest wymagane.", new List<String> { "Series" });
             }
 
-            // This check runs even when MasterDocumentId is given. With an empty number and no id,
-            // MasterDocumentNumber is reported twice.
-            if (string.IsNullOrEmpty(MasterDocumentNumber))
+            // This check runs only when MasterDocumentId is not given. With an empty number and no
+            // id, MasterDocumentNumber is reported twice.
+            if ((MasterDocumentId == null || MasterDocumentId <= 0) && string.IsNullOrEmpty(MasterDocumentNumber))
             {
                 yield return new System.ComponentModel.DataAnnotations.ValidationResult("Pole jest wymagane.", new List<String> { "MasterDocumentNumber" });
             }
