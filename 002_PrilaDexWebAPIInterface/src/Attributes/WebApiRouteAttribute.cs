@@ -130,7 +130,6 @@ namespace PrilaDex.WebAPI.Interface.Attributes
             // Inherited ControllerNameAttribute values count. An attribute with an empty name
             // falls back to the descriptor's name.
             var controllerNameAttribute = controllerDescriptor.GetCustomAttributes<ControllerNameAttribute>(true)
-                                                              .Cast<ControllerNameAttribute>()
                                                               .FirstOrDefault();
 
             if (!string.IsNullOrEmpty(controllerNameAttribute?.Name))

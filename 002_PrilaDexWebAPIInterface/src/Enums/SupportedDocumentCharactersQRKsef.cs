@@ -3,9 +3,9 @@ namespace PrilaDex.WebAPI.Interface.Enums
     public enum SupportedDocumentCharactersQRKsef
     {
         /// <summary>
-        /// These numbers must match the FVS and FKS values in enumDocumentCharacter.
+        /// Each value is the one of the same name in enumDocumentCharacter.
         /// </summary>
-        FVS = 40, // Faktura VAT
-        FKS = 41  // Faktura korygująca VAT
+        FVS = (int)enumDocumentCharacter.FVS, // Faktura VAT
+        FKS = (int)enumDocumentCharacter.FKS  // Faktura korygująca VAT
     }
 }
