@@ -31,7 +31,8 @@ public class Contractor : IValidatableObject
                     new List<string> { "Id" });
                 yield return new ValidationResult(
                     "Pole jest wymagane, jeżeli pole Id jest puste.",
-                    new List<string> { "Code" }); }
+                    new List<string> { "Code" });
+            }
         }
 
         // The 40-character limit is checked apart from the Id/Code rule, so a long Code fails even
