@@ -42,7 +42,7 @@ namespace PrilaDex.WebAPI.Interface.FKF.Calculations.Interfaces
         /// IFKCalculationsController.List obiekt
         /// Statusy HTTP: IHttpActionResult, IC.Ok, IC.UnprocessableEntity.
         /// </returns>
-        IHttpActionResult GetByContractor(int contractorPosition, Nullable<System.DateTime> dateFrom = null, Nullable<System.DateTime> dateTo = null);
+        IHttpActionResult GetByContractor(int contractorPosition, DateTime? dateFrom = null, DateTime? dateTo = null);
 
         /// <summary>
         /// Zapytanie GET listy rozrachunków kontrahentów nierozliczonych.
@@ -54,7 +54,7 @@ namespace PrilaDex.WebAPI.Interface.FKF.Calculations.Interfaces
         /// IFKCalculationsController.List obiekt
         /// Statusy HTTP: IHttpActionResult, IC.Ok, IC.UnprocessableEntity.
         /// </returns>
-        IHttpActionResult GetNotSettledByContractor(int contractorPosition, Nullable<System.DateTime> dateFrom = null, Nullable<System.DateTime> dateTo = null);
+        IHttpActionResult GetNotSettledByContractor(int contractorPosition, DateTime? dateFrom = null, DateTime? dateTo = null);
 
         /// <summary>
         /// Zapytanie GET listy rozrachunków kontrahentów przed terminem płatności.
@@ -66,7 +66,7 @@ namespace PrilaDex.WebAPI.Interface.FKF.Calculations.Interfaces
         /// IFKCalculationsController.List obiekt
         /// Statusy HTTP: IHttpActionResult, IC.Ok, IC.UnprocessableEntity.
         /// </returns>
-        IHttpActionResult GetBeforeMaturityTermByContractor(int contractorPosition, Nullable<System.DateTime> dateFrom = null, Nullable<System.DateTime> dateTo = null);
+        IHttpActionResult GetBeforeMaturityTermByContractor(int contractorPosition, DateTime? dateFrom = null, DateTime? dateTo = null);
 
         /// <summary>
         /// Zapytanie GET listy rozrachunków kontrahentów po terminie płatności.
@@ -78,7 +78,7 @@ namespace PrilaDex.WebAPI.Interface.FKF.Calculations.Interfaces
         /// IFKCalculationsController.List obiekt
         /// Statusy HTTP: IHttpActionResult, IC.Ok, IC.UnprocessableEntity.
         /// </returns>
-        IHttpActionResult GetAfterMaturityTermByContractor(int contractorPosition, Nullable<System.DateTime> dateFrom = null, Nullable<System.DateTime> dateTo = null);
+        IHttpActionResult GetAfterMaturityTermByContractor(int contractorPosition, DateTime? dateFrom = null, DateTime? dateTo = null);
 
         /// <summary>
         /// Zapytanie GET listy rozrachunków należności kontrahentów.
@@ -90,7 +90,7 @@ namespace PrilaDex.WebAPI.Interface.FKF.Calculations.Interfaces
         /// IFKCalculationsController.List obiekt
         /// Statusy HTTP: IHttpActionResult, IC.Ok, IC.UnprocessableEntity.
         /// </returns>
-        IHttpActionResult GetDueByContractor(int contractorPosition, Nullable<System.DateTime> dateFrom = null, Nullable<System.DateTime> dateTo = null);
+        IHttpActionResult GetDueByContractor(int contractorPosition, DateTime? dateFrom = null, DateTime? dateTo = null);
 
         /// <summary>
         /// Zapytanie GET listy rozrachunków należności kontrahentów nierozliczonych.
@@ -102,7 +102,7 @@ namespace PrilaDex.WebAPI.Interface.FKF.Calculations.Interfaces
         /// IFKCalculationsController.List obiekt
         /// Statusy HTTP: IHttpActionResult, IC.Ok, IC.UnprocessableEntity.
         /// </returns>
-        IHttpActionResult GetDueNotSettledByContractor(int contractorPosition, Nullable<System.DateTime> dateFrom = null, Nullable<System.DateTime> dateTo = null);
+        IHttpActionResult GetDueNotSettledByContractor(int contractorPosition, DateTime? dateFrom = null, DateTime? dateTo = null);
 
         /// <summary>
         /// Zapytanie GET listy rozrachunków należności kontrahentów przed terminem płatności.
@@ -114,7 +114,7 @@ namespace PrilaDex.WebAPI.Interface.FKF.Calculations.Interfaces
         /// IFKCalculationsController.List obiekt
         /// Statusy HTTP: IHttpActionResult, IC.Ok, IC.UnprocessableEntity.
         /// </returns>
-        IHttpActionResult GetDueBeforeMaturityTermByContractor(int contractorPosition, Nullable<System.DateTime> dateFrom = null, Nullable<System.DateTime> dateTo = null);
+        IHttpActionResult GetDueBeforeMaturityTermByContractor(int contractorPosition, DateTime? dateFrom = null, DateTime? dateTo = null);
 
         /// <summary>
         /// Zapytanie GET listy rozrachunków należności kontrahentów po terminie płatności.
@@ -126,7 +126,7 @@ namespace PrilaDex.WebAPI.Interface.FKF.Calculations.Interfaces
         /// IFKCalculationsController.List obiekt
         /// Statusy HTTP: IHttpActionResult, IC.Ok, IC.UnprocessableEntity.
         /// </returns>
-        IHttpActionResult GetDueAfterMaturityTermByContractor(int contractorPosition, Nullable<System.DateTime> dateFrom = null, Nullable<System.DateTime> dateTo = null);
+        IHttpActionResult GetDueAfterMaturityTermByContractor(int contractorPosition, DateTime? dateFrom = null, DateTime? dateTo = null);
 
         /// <summary>
         /// Zapytanie GET listy rozrachunków zobowiązań kontrahentów.
@@ -138,7 +138,7 @@ namespace PrilaDex.WebAPI.Interface.FKF.Calculations.Interfaces
         /// IFKCalculationsController.List obiekt
         /// Statusy HTTP: IHttpActionResult, IC.Ok, IC.UnprocessableEntity.
         /// </returns>
-        IHttpActionResult GetObligationByContractor(int contractorPosition, Nullable<System.DateTime> dateFrom = null, Nullable<System.DateTime> dateTo = null);
+        IHttpActionResult GetObligationByContractor(int contractorPosition, DateTime? dateFrom = null, DateTime? dateTo = null);
 
         /// <summary>
         /// Zapytanie GET listy rozrachunków zobowiązań kontrahentów nierozliczonych.
@@ -150,7 +150,7 @@ namespace PrilaDex.WebAPI.Interface.FKF.Calculations.Interfaces
         /// IFKCalculationsController.List obiekt
         /// Statusy HTTP: IHttpActionResult, IC.Ok, IC.UnprocessableEntity.
         /// </returns>
-        IHttpActionResult GetObligationNotSettledByContractor(int contractorPosition, Nullable<System.DateTime> dateFrom = null, Nullable<System.DateTime> dateTo = null);
+        IHttpActionResult GetObligationNotSettledByContractor(int contractorPosition, DateTime? dateFrom = null, DateTime? dateTo = null);
 
         /// <summary>
         /// Zapytanie GET listy rozrachunków zobowiązań kontrahentów przed terminem płatności.
@@ -162,7 +162,7 @@ namespace PrilaDex.WebAPI.Interface.FKF.Calculations.Interfaces
         /// IFKCalculationsController.List obiekt
         /// Statusy HTTP: IHttpActionResult, IC.Ok, IC.UnprocessableEntity.
         /// </returns>
-        IHttpActionResult GetObligationBeforeMaturityTermByContractor(int contractorPosition, Nullable<System.DateTime> dateFrom = null, Nullable<System.DateTime> dateTo = null);
+        IHttpActionResult GetObligationBeforeMaturityTermByContractor(int contractorPosition, DateTime? dateFrom = null, DateTime? dateTo = null);
 
         /// <summary>
         /// Zapytanie GET listy rozrachunków zobowiązań kontrahentów po terminie płatności.
@@ -174,7 +174,7 @@ namespace PrilaDex.WebAPI.Interface.FKF.Calculations.Interfaces
         /// IFKCalculationsController.List obiekt
         /// Statusy HTTP: IHttpActionResult, IC.Ok, IC.UnprocessableEntity.
         /// </returns>
-        IHttpActionResult GetObligationAfterMaturityTermByContractor(int contractorPosition, Nullable<System.DateTime> dateFrom = null, Nullable<System.DateTime> dateTo = null);
+        IHttpActionResult GetObligationAfterMaturityTermByContractor(int contractorPosition, DateTime? dateFrom = null, DateTime? dateTo = null);
 
         /// <summary>
         /// Zapytanie GET listy rozrachunków pracowników.
@@ -186,7 +186,7 @@ namespace PrilaDex.WebAPI.Interface.FKF.Calculations.Interfaces
         /// IFKCalculationsController.List obiekt
         /// Statusy HTTP: IHttpActionResult, IC.Ok, IC.UnprocessableEntity.
         /// </returns>
-        IHttpActionResult GetByEmployee(int employeePosition, Nullable<System.DateTime> dateFrom = null, Nullable<System.DateTime> dateTo = null);
+        IHttpActionResult GetByEmployee(int employeePosition, DateTime? dateFrom = null, DateTime? dateTo = null);
 
         /// <summary>
         /// Zapytanie GET listy rozrachunków pracowników nierozliczonych.
@@ -198,7 +198,7 @@ namespace PrilaDex.WebAPI.Interface.FKF.Calculations.Interfaces
         /// IFKCalculationsController.List obiekt
         /// Statusy HTTP: IHttpActionResult, IC.Ok, IC.UnprocessableEntity.
         /// </returns>
-        IHttpActionResult GetNotSettledByEmployee(int employeePosition, Nullable<System.DateTime> dateFrom = null, Nullable<System.DateTime> dateTo = null);
+        IHttpActionResult GetNotSettledByEmployee(int employeePosition, DateTime? dateFrom = null, DateTime? dateTo = null);
 
         /// <summary>
         /// Zapytanie GET listy rozrachunków pracowników przed terminem płatności.
@@ -210,7 +210,7 @@ namespace PrilaDex.WebAPI.Interface.FKF.Calculations.Interfaces
         /// IFKCalculationsController.List obiekt
         /// Statusy HTTP: IHttpActionResult, IC.Ok, IC.UnprocessableEntity.
         /// </returns>
-        IHttpActionResult GetBeforeMaturityTermByEmployee(int employeePosition, Nullable<System.DateTime> dateFrom = null, Nullable<System.DateTime> dateTo = null);
+        IHttpActionResult GetBeforeMaturityTermByEmployee(int employeePosition, DateTime? dateFrom = null, DateTime? dateTo = null);
 
         /// <summary>
         /// Zapytanie GET listy rozrachunków pracowników po terminie płatności.
@@ -222,7 +222,7 @@ namespace PrilaDex.WebAPI.Interface.FKF.Calculations.Interfaces
         /// IFKCalculationsController.List obiekt
         /// Statusy HTTP: IHttpActionResult, IC.Ok, IC.UnprocessableEntity.
         /// </returns>
-        IHttpActionResult GetAfterMaturityTermByEmployee(int employeePosition, Nullable<System.DateTime> dateFrom = null, Nullable<System.DateTime> dateTo = null);
+        IHttpActionResult GetAfterMaturityTermByEmployee(int employeePosition, DateTime? dateFrom = null, DateTime? dateTo = null);
 
         /// <summary>
         /// Zapytanie GET listy rozrachunków należności pracowników.
@@ -234,7 +234,7 @@ namespace PrilaDex.WebAPI.Interface.FKF.Calculations.Interfaces
         /// IFKCalculationsController.List obiekt
         /// Statusy HTTP: IHttpActionResult, IC.Ok, IC.UnprocessableEntity.
         /// </returns>
-        IHttpActionResult GetDueByEmployee(int employeePosition, Nullable<System.DateTime> dateFrom = null, Nullable<System.DateTime> dateTo = null);
+        IHttpActionResult GetDueByEmployee(int employeePosition, DateTime? dateFrom = null, DateTime? dateTo = null);
 
         /// <summary>
         /// Zapytanie GET listy rozrachunków należności pracowników nierozliczonych.
@@ -246,7 +246,7 @@ namespace PrilaDex.WebAPI.Interface.FKF.Calculations.Interfaces
         /// IFKCalculationsController.List obiekt
         /// Statusy HTTP: IHttpActionResult, IC.Ok, IC.UnprocessableEntity.
         /// </returns>
-        IHttpActionResult GetDueNotSettledByEmployee(int employeePosition, Nullable<System.DateTime> dateFrom = null, Nullable<System.DateTime> dateTo = null);
+        IHttpActionResult GetDueNotSettledByEmployee(int employeePosition, DateTime? dateFrom = null, DateTime? dateTo = null);
 
         /// <summary>
         /// Zapytanie GET listy rozrachunków należności pracowników przed terminem płatności.
@@ -258,7 +258,7 @@ namespace PrilaDex.WebAPI.Interface.FKF.Calculations.Interfaces
         /// IFKCalculationsController.List obiekt
         /// Statusy HTTP: IHttpActionResult, IC.Ok, IC.UnprocessableEntity.
         /// </returns>
-        IHttpActionResult GetDueBeforeMaturityTermByEmployee(int employeePosition, Nullable<System.DateTime> dateFrom = null, Nullable<System.DateTime> dateTo = null);
+        IHttpActionResult GetDueBeforeMaturityTermByEmployee(int employeePosition, DateTime? dateFrom = null, DateTime? dateTo = null);
 
         /// <summary>
         /// Zapytanie GET listy rozrachunków należności pracowników po terminie płatności.
@@ -270,7 +270,7 @@ namespace PrilaDex.WebAPI.Interface.FKF.Calculations.Interfaces
         /// IFKCalculationsController.List obiekt
         /// Statusy HTTP: IHttpActionResult, IC.Ok, IC.UnprocessableEntity.
         /// </returns>
-        IHttpActionResult GetDueAfterMaturityTermByEmployee(int employeePosition, Nullable<System.DateTime> dateFrom = null, Nullable<System.DateTime> dateTo = null);
+        IHttpActionResult GetDueAfterMaturityTermByEmployee(int employeePosition, DateTime? dateFrom = null, DateTime? dateTo = null);
 
         /// <summary>
         /// Zapytanie GET listy rozrachunków zobowiązań pracowników.
@@ -282,7 +282,7 @@ namespace PrilaDex.WebAPI.Interface.FKF.Calculations.Interfaces
         /// IFKCalculationsController.List obiekt
         /// Statusy HTTP: IHttpActionResult, IC.Ok, IC.UnprocessableEntity.
         /// </returns>
-        IHttpActionResult GetObligationByEmployee(int employeePosition, Nullable<System.DateTime> dateFrom = null, Nullable<System.DateTime> dateTo = null);
+        IHttpActionResult GetObligationByEmployee(int employeePosition, DateTime? dateFrom = null, DateTime? dateTo = null);
 
         /// <summary>
         /// Zapytanie GET listy rozrachunków zobowiązań pracowników nierozliczonych.
@@ -294,7 +294,7 @@ namespace PrilaDex.WebAPI.Interface.FKF.Calculations.Interfaces
         /// IFKCalculationsController.List obiekt
         /// Statusy HTTP: IHttpActionResult, IC.Ok, IC.UnprocessableEntity.
         /// </returns>
-        IHttpActionResult GetObligationNotSettledByEmployee(int employeePosition, Nullable<System.DateTime> dateFrom = null, Nullable<System.DateTime> dateTo = null);
+        IHttpActionResult GetObligationNotSettledByEmployee(int employeePosition, DateTime? dateFrom = null, DateTime? dateTo = null);
 
         /// <summary>
         /// Zapytanie GET listy rozrachunków zobowiązań pracowników przed terminem płatności.
@@ -306,7 +306,7 @@ namespace PrilaDex.WebAPI.Interface.FKF.Calculations.Interfaces
         /// IFKCalculationsController.List obiekt
         /// Statusy HTTP: IHttpActionResult, IC.Ok, IC.UnprocessableEntity.
         /// </returns>
-        IHttpActionResult GetObligationBeforeMaturityTermByEmployee(int employeePosition, Nullable<System.DateTime> dateFrom = null, Nullable<System.DateTime> dateTo = null);
+        IHttpActionResult GetObligationBeforeMaturityTermByEmployee(int employeePosition, DateTime? dateFrom = null, DateTime? dateTo = null);
 
         /// <summary>
         /// Zapytanie GET listy rozrachunków zobowiązań pracowników po terminie płatności.
@@ -318,7 +318,7 @@ namespace PrilaDex.WebAPI.Interface.FKF.Calculations.Interfaces
         /// IFKCalculationsController.List obiekt
         /// Statusy HTTP: IHttpActionResult, IC.Ok, IC.UnprocessableEntity.
         /// </returns>
-        IHttpActionResult GetObligationAfterMaturityTermByEmployee(int employeePosition, Nullable<System.DateTime> dateFrom = null, Nullable<System.DateTime> dateTo = null);
+        IHttpActionResult GetObligationAfterMaturityTermByEmployee(int employeePosition, DateTime? dateFrom = null, DateTime? dateTo = null);
 
         /// <summary>
         /// Zapytanie GET listy rozrachunków należności pogrupowanych wg podmiotów.
@@ -329,7 +329,7 @@ namespace PrilaDex.WebAPI.Interface.FKF.Calculations.Interfaces
         /// IFKCalculationsController.List obiekt
         /// Statusy HTTP: IHttpActionResult, IC.Ok, IC.UnprocessableEntity.
         /// </returns>
-        IHttpActionResult GetDueGroupedBySubject(Nullable<System.DateTime> dateFrom = null, Nullable<System.DateTime> dateTo = null);
+        IHttpActionResult GetDueGroupedBySubject(DateTime? dateFrom = null, DateTime? dateTo = null);
 
         /// <summary>
         /// Zapytanie GET listy rozrachunków należności pogrupowanych wg podmiotów nierozliczonych.
@@ -340,7 +340,7 @@ namespace PrilaDex.WebAPI.Interface.FKF.Calculations.Interfaces
         /// IFKCalculationsController.List obiekt
         /// Statusy HTTP: IHttpActionResult, IC.Ok, IC.UnprocessableEntity.
         /// </returns>
-        IHttpActionResult GetDueNotSettledGroupedBySubject(Nullable<System.DateTime> dateFrom = null, Nullable<System.DateTime> dateTo = null);
+        IHttpActionResult GetDueNotSettledGroupedBySubject(DateTime? dateFrom = null, DateTime? dateTo = null);
 
         /// <summary>
         /// Zapytanie GET listy rozrachunków należności pogrupowanych wg podmiotów przed terminem płatności.
@@ -351,7 +351,7 @@ namespace PrilaDex.WebAPI.Interface.FKF.Calculations.Interfaces
         /// IFKCalculationsController.List obiekt
         /// Statusy HTTP: IHttpActionResult, IC.Ok, IC.UnprocessableEntity.
         /// </returns>
-        IHttpActionResult GetDueBeforeMaturityTermGroupedBySubject(Nullable<System.DateTime> dateFrom = null, Nullable<System.DateTime> dateTo = null);
+        IHttpActionResult GetDueBeforeMaturityTermGroupedBySubject(DateTime? dateFrom = null, DateTime? dateTo = null);
 
         /// <summary>
         /// Zapytanie GET listy rozrachunków należności pogrupowanych wg podmiotów po terminie płatności.
@@ -362,7 +362,7 @@ namespace PrilaDex.WebAPI.Interface.FKF.Calculations.Interfaces
         /// IFKCalculationsController.List obiekt
         /// Statusy HTTP: IHttpActionResult, IC.Ok, IC.UnprocessableEntity.
         /// </returns>
-        IHttpActionResult GetDueAfterMaturityTermGroupedBySubject(Nullable<System.DateTime> dateFrom = null, Nullable<System.DateTime> dateTo = null);
+        IHttpActionResult GetDueAfterMaturityTermGroupedBySubject(DateTime? dateFrom = null, DateTime? dateTo = null);
 
         /// <summary>
         /// Zapytanie GET listy rozrachunków zobowiązań pogrupowanych wg podmiotów.
@@ -373,7 +373,7 @@ namespace PrilaDex.WebAPI.Interface.FKF.Calculations.Interfaces
         /// IFKCalculationsController.List obiekt
         /// Statusy HTTP: IHttpActionResult, IC.Ok, IC.UnprocessableEntity.
         /// </returns>
-        IHttpActionResult GetObligationGroupedBySubject(Nullable<System.DateTime> dateFrom = null, Nullable<System.DateTime> dateTo = null);
+        IHttpActionResult GetObligationGroupedBySubject(DateTime? dateFrom = null, DateTime? dateTo = null);
 
         /// <summary>
         /// Zapytanie GET listy rozrachunków zobowiązań pogrupowanych wg podmiotów nierozliczonych.
@@ -384,7 +384,7 @@ namespace PrilaDex.WebAPI.Interface.FKF.Calculations.Interfaces
         /// IFKCalculationsController.List obiekt
         /// Statusy HTTP: IHttpActionResult, IC.Ok, IC.UnprocessableEntity.
         /// </returns>
-        IHttpActionResult GetObligationNotSettledGroupedBySubject(Nullable<System.DateTime> dateFrom = null, Nullable<System.DateTime> dateTo = null);
+        IHttpActionResult GetObligationNotSettledGroupedBySubject(DateTime? dateFrom = null, DateTime? dateTo = null);
 
         /// <summary>
         /// Zapytanie GET listy rozrachunków zobowiązań pogrupowanych wg podmiotów przed terminem płatności.
@@ -395,7 +395,7 @@ namespace PrilaDex.WebAPI.Interface.FKF.Calculations.Interfaces
         /// IFKCalculationsController.List obiekt
         /// Statusy HTTP: IHttpActionResult, IC.Ok, IC.UnprocessableEntity.
         /// </returns>
-        IHttpActionResult GetObligationBeforeMaturityTermGroupedBySubject(Nullable<System.DateTime> dateFrom = null, Nullable<System.DateTime> dateTo = null);
+        IHttpActionResult GetObligationBeforeMaturityTermGroupedBySubject(DateTime? dateFrom = null, DateTime? dateTo = null);
 
         /// <summary>
         /// Zapytanie GET listy rozrachunków zobowiązań pogrupowanych wg podmiotów po terminie płatności.
@@ -406,7 +406,7 @@ namespace PrilaDex.WebAPI.Interface.FKF.Calculations.Interfaces
         /// IFKCalculationsController.List obiekt
         /// Statusy HTTP: IHttpActionResult, IC.Ok, IC.UnprocessableEntity.
         /// </returns>
-        IHttpActionResult GetObligationAfterMaturityTermGroupedBySubject(Nullable<System.DateTime> dateFrom = null, Nullable<System.DateTime> dateTo = null);
+        IHttpActionResult GetObligationAfterMaturityTermGroupedBySubject(DateTime? dateFrom = null, DateTime? dateTo = null);
 
         #endregion
     }

@@ -22,7 +22,7 @@ namespace PrilaDex.WebAPI.Interface.FKF.Calculations.ViewModels
             // A subject id means nothing without knowing whether it refers to a contractor or an
             // employee. So a position without a type is rejected, with the error reported on
             // SubjectType. A type without a position is allowed.
-            if (SubjectPosition != null && SubjectPosition.HasValue == true)
+            if (SubjectPosition.HasValue)
             {
                 if (SubjectType == null)
                 {
@@ -30,12 +30,12 @@ namespace PrilaDex.WebAPI.Interface.FKF.Calculations.ViewModels
                 }
             }
 
-            if (SubjectType != null && SubjectType.HasValue == true)
+            if (SubjectType.HasValue)
             {
                 // Model binding can place any integer into an enum-typed property. IsDefined
                 // rejects numbers that match no named member, for example 99 when the enum has no
                 // such value.
-                if (Enum.IsDefined(typeof(enumSubjectType), SubjectType) == false)
+                if (!Enum.IsDefined(typeof(enumSubjectType), SubjectType))
                 {
                     yield return new ValidationResult("Wartość pola nie znajduje się w zakresie wyliczenia enumSubjectType.", new List<string>() { "SubjectType" });
                 }
@@ -44,17 +44,17 @@ namespace PrilaDex.WebAPI.Interface.FKF.Calculations.ViewModels
             // Absent (null) type, state or subject type is accepted and only a supplied value is
             // range-checked. Dates, amounts, currency, Account and the sort and group lists are
             // not checked in this method.
-            if (Type != null && Type.HasValue == true)
+            if (Type.HasValue)
             {
-                if (Enum.IsDefined(typeof(enumCalculationType), Type) == false)
+                if (!Enum.IsDefined(typeof(enumCalculationType), Type))
                 {
                     yield return new ValidationResult("Wartość pola nie znajduje się w zakresie wyliczenia enumCalculationType.", new List<string>() { "Type" });
                 }
             }
 
-            if (State != null && State.HasValue == true)
+            if (State.HasValue)
             {
-                if (Enum.IsDefined(typeof(enumCalculationState), State) == false)
+                if (!Enum.IsDefined(typeof(enumCalculationState), State))
                 {
                     yield return new ValidationResult("Wartość pola nie znajduje się w zakresie wyliczenia enumCalculationState.", new List<string>() { "State" });
                 }
@@ -67,27 +67,27 @@ namespace PrilaDex.WebAPI.Interface.FKF.Calculations.ViewModels
         /// <summary>
         /// Data konkretnego dnia.
         /// </summary>
-        public Nullable<DateTime> ForDay { get; set; }
+        public DateTime? ForDay { get; set; }
         /// <summary>
         /// Data początek przedziału czasowego.
         /// </summary>
-        public Nullable<DateTime> DateFrom { get; set; }
+        public DateTime? DateFrom { get; set; }
         /// <summary>
         /// Data koniec przedziału czasowego.
         /// </summary>
-        public Nullable<DateTime> DateTo { get; set; }
+        public DateTime? DateTo { get; set; }
         /// <summary>
         /// Przedział czasowy nie uwzględnia daty.
         /// </summary>
-        public Nullable<bool> WithoutDate { get; set; }
+        public bool? WithoutDate { get; set; }
         /// <summary>
         /// Przedział kwotowy - kwota od.
         /// </summary>
-        public Nullable<decimal> ValueFrom { get; set; }
+        public decimal? ValueFrom { get; set; }
         /// <summary>
         /// Przedział kwotowy - kwota do.
         /// </summary>
-        public Nullable<decimal> ValueTo { get; set; }
+        public decimal? ValueTo { get; set; }
         /// <summary>
         /// Waluta.
         /// </summary>
@@ -95,11 +95,11 @@ namespace PrilaDex.WebAPI.Interface.FKF.Calculations.ViewModels
         /// <summary>
         /// Podmiot - Id
         /// </summary>
-        public Nullable<int> SubjectPosition { get; set; }
+        public int? SubjectPosition { get; set; }
         /// <summary>
         /// Podmiot - Typu.
         /// </summary>
-        public Nullable<enumSubjectType> SubjectType { get; set; }
+        public enumSubjectType? SubjectType { get; set; }
         /// <summary>
         /// Dokument - Numer.
         /// </summary>
@@ -107,11 +107,11 @@ namespace PrilaDex.WebAPI.Interface.FKF.Calculations.ViewModels
         /// <summary>
         /// Typ rozrachunku.
         /// </summary>
-        public Nullable<enumCalculationType> Type { get; set; }
+        public enumCalculationType? Type { get; set; }
         /// <summary>
         /// Stan rozrachunku.
         /// </summary>
-        public Nullable<enumCalculationState> State { get; set; }
+        public enumCalculationState? State { get; set; }
         /// <summary>
         /// Numer rozrachunku.
         /// </summary>
