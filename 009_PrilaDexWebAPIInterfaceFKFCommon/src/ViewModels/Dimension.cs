@@ -23,7 +23,7 @@ namespace PrilaDex.WebAPI.Interface.FKF.Common.ViewModels
             // which also rejects an empty string.
             if (Code == null)
             {
-                yield return (new ValidationResult("Pole jest wymagane.", new[] { "Code" }));
+                yield return new ValidationResult("Pole jest wymagane.", new[] { "Code" });
             }
 
             // Value and DictionaryValue act as alternatives: one non-null value is enough. An
@@ -32,8 +32,8 @@ namespace PrilaDex.WebAPI.Interface.FKF.Common.ViewModels
             {
                 // When both are missing, one result is emitted per member name, so each field gets
                 // its own message naming the other.
-                yield return (new ValidationResult("Pole jest wymagane, jeżeli pole DictionaryValue jest puste.", new[] { "Value" }));
-                yield return (new ValidationResult("Pole jest wymagane, jeżeli pole Value jest puste.", new[] { "DictionaryValue" }));
+                yield return new ValidationResult("Pole jest wymagane, jeżeli pole DictionaryValue jest puste.", new[] { "Value" });
+                yield return new ValidationResult("Pole jest wymagane, jeżeli pole Value jest puste.", new[] { "DictionaryValue" });
             }
         }
 

@@ -16,7 +16,7 @@ namespace PrilaDex.WebAPI.Interface.FKF.Common.ViewModels
             // Rejects both null and the empty string; whitespace-only codes still pass.
             if (string.IsNullOrEmpty(Code))
             {
-                yield return (new ValidationResult("Pole jest wymagane.", new[] { "Code" }));
+                yield return new ValidationResult("Pole jest wymagane.", new[] { "Code" });
             }
         }
 
