@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using PrilaDex.WebAPI.Interface.Contractors.ViewModels;
 using PrilaDex.WebAPI.Interface.FKF.Common.ViewModels;
-using Enums = PrilaDex.WebAPI.Interface.Enums;
+using PrilaDex.WebAPI.Interface.Enums;
 
 namespace PrilaDex.WebAPI.Interface.FKF.Contractors.ViewModels
 {
@@ -19,14 +19,14 @@ namespace PrilaDex.WebAPI.Interface.FKF.Contractors.ViewModels
         public string Name { get; set; }
         public bool Vies { get; set; }
         public bool VATTaxPayer { get; set; }
-        public Interface.Enums.enumContractorSplitPayment SplitPayment { get; set; }
+        public enumContractorSplitPayment SplitPayment { get; set; }
         public string NIP { get; set; }
         public string Regon { get; set; }
         public string Pesel { get; set; }
         public bool CreditLimit { get; set; }
         public decimal MaxCreditValue { get; set; }
         public string CreditCurrency { get; set; }
-        public Interface.Enums.enumContractorType Type { get; set; }
+        public enumContractorType Type { get; set; }
         public ContractorContact Contact { get; set; }
         public ContractorAddress Address { get; set; }
         public ContractorBankInfo BankInfo { get; set; }
@@ -50,9 +50,9 @@ namespace PrilaDex.WebAPI.Interface.FKF.Contractors.ViewModels
             if (Code != null && Code.Length > 40)
                 yield return new ValidationResult("Wartość pola nie może być dłuższa niż 40 znaków.", new List<string> { "Code" });
             // IsDefined catches integers outside the enum that JSON binding accepts.
-            if (!System.Enum.IsDefined(typeof(Enums.enumContractorType), Type))
+            if (!System.Enum.IsDefined(typeof(enumContractorType), Type))
                 yield return new ValidationResult("Wartość pola nie znajduje się w zakresie wyliczenia enumContractorType.", new List<string> { "Type" });
-            if (!System.Enum.IsDefined(typeof(Enums.enumContractorSplitPayment), SplitPayment))
+            if (!System.Enum.IsDefined(typeof(enumContractorSplitPayment), SplitPayment))
                 yield return new ValidationResult("Wartość pola nie znajduje się w zakresie wyliczenia enumContractorSplitPayment.", new List<string> { "SplitPayment" });
         }
         #endregion

@@ -1,4 +1,4 @@
-using Interface = PrilaDex.WebAPI.Interface;
+using PrilaDex.WebAPI.Interface.Enums;
 
 namespace PrilaDex.WebAPI.Interface.FKF.Contractors.ViewModels
 {
@@ -12,7 +12,7 @@ namespace PrilaDex.WebAPI.Interface.FKF.Contractors.ViewModels
         public int Position { get; set; }
         public string Code { get; set; }
         public string Name { get; set; }
-        public Interface.Enums.enumContractorType? Type { get; set; }
+        public enumContractorType? Type { get; set; }
         public string NIP { get; set; }
         public bool Active { get; set; }
         public string Place { get; set; }
