@@ -28,9 +28,9 @@ namespace PrilaDex.WebAPI.Interface.FKF.Documents.ViewModels.Issue.PurchaseInvoi
                 // Any other rate must parse as a decimal from 0.00 to 100.00 inclusive, e.g. "23"
                 // passes, "101" fails. TryParse uses the current culture, so the accepted decimal
                 // separator depends on it.
-                if (decimal.TryParse(VatRate, out var numeric_vatrate) == false
-                    || (numeric_vatrate < 0.00m
-                     || numeric_vatrate > 100.00m))
+                if (!decimal.TryParse(VatRate, out var vatRate)
+                    || (vatRate < 0.00m
+                     || vatRate > 100.00m))
                     yield return new ValidationResult("Wartość pola nie jest równa \"ZW\", \"NP\", \"BP\" lub nie jest liczbą z przedziału od 0.00 do 100.00", new List<string> { nameof(VatRate) });
             }
 

@@ -8,8 +8,6 @@ namespace PrilaDex.WebAPI.Interface.FKF.Documents.ViewModels.Issue.SaleInvoice
     using System;
     using System.Collections.Generic;
     using System.ComponentModel.DataAnnotations;
-    using System.Reflection;
-    using System.Resources;
 
     /// <summary>
     /// Dane wystawienia rachunku sprzedaży.
