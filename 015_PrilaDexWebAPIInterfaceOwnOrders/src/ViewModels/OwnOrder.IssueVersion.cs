@@ -134,63 +134,63 @@ namespace PrilaDex.WebAPI.Interface.OwnOrders.ViewModels
             // check.
             if (string.IsNullOrEmpty(this.TypeCode))
             {
-                yield return new ValidationResult($"Pole jest wymagane.", new List<string> { nameof(TypeCode) });
+                yield return new ValidationResult("Pole jest wymagane.", new List<string> { nameof(TypeCode) });
             }
 
             if (string.IsNullOrEmpty(this.Series))
             {
-                yield return new ValidationResult($"Pole jest wymagane.", new List<string> { nameof(Series) });
+                yield return new ValidationResult("Pole jest wymagane.", new List<string> { nameof(Series) });
             }
 
             // Department is declared nullable, but it is still required: both null and "" are
             // reported.
             if (string.IsNullOrEmpty(this.Department))
             {
-                yield return new ValidationResult($"Pole jest wymagane.", new List<string> { nameof(Department) });
+                yield return new ValidationResult("Pole jest wymagane.", new List<string> { nameof(Department) });
             }
 
             // A numeric value that is not a member of enumPriceKind is rejected, for example 99.
             // An omitted field keeps the default 0, which passes only if 0 is a defined member.
             if (!Enum.IsDefined(typeof(enumPriceKind), this.PriceKind))
             {
-                yield return new ValidationResult($"Wartość pola nie znajduje się w zakresie wyliczenia enumPriceKind.", new List<string> { nameof(PriceKind) });
+                yield return new ValidationResult("Wartość pola nie znajduje się w zakresie wyliczenia enumPriceKind.", new List<string> { nameof(PriceKind) });
             }
 
             // This only checks that PaymentRegistry is present, not its contents.
             if (this.PaymentRegistry == null)
             {
-                yield return new ValidationResult($"Pole jest wymagane.", new List<string> { nameof(PaymentRegistry) });
+                yield return new ValidationResult("Pole jest wymagane.", new List<string> { nameof(PaymentRegistry) });
             }
 
             // An omitted PaymentFormId stays 0, so any value of 0 or less is treated as missing
             // rather than as a range error.
             if (this.PaymentFormId <= 0)
             {
-                yield return new ValidationResult($"Pole jest wymagane.", new List<string> { nameof(PaymentFormId) });
+                yield return new ValidationResult("Pole jest wymagane.", new List<string> { nameof(PaymentFormId) });
             }
 
             if (this.Seller == null)
             {
-                yield return new ValidationResult($"Pole jest wymagane.", new List<string> { nameof(Seller) });
+                yield return new ValidationResult("Pole jest wymagane.", new List<string> { nameof(Seller) });
             }
 
             if (this.Deliverer == null)
             {
-                yield return new ValidationResult($"Pole jest wymagane.", new List<string> { nameof(Deliverer) });
+                yield return new ValidationResult("Pole jest wymagane.", new List<string> { nameof(Deliverer) });
             }
 
             // A null list and an empty list get different messages. The two conditions exclude
             // each other, so at most one Positions result is produced.
             if (this.Positions == null)
             {
-                yield return new ValidationResult($"Pole jest wymagane.", new List<string> { nameof(Positions) });
+                yield return new ValidationResult("Pole jest wymagane.", new List<string> { nameof(Positions) });
             }
 
             // At least one position is required. The contents of each position are not checked
             // here.
             if (this.Positions != null && this.Positions.Count == 0)
             {
-                yield return new ValidationResult($"Lista nie może być pusta.", new List<string> { nameof(Positions) });
+                yield return new ValidationResult("Lista nie może być pusta.", new List<string> { nameof(Positions) });
             }
         }
     }
@@ -219,7 +219,7 @@ namespace PrilaDex.WebAPI.Interface.OwnOrders.ViewModels
         {
             if (string.IsNullOrEmpty(this.FullPath))
             {
-                yield return new ValidationResult($"Pole jest wymagane.", new List<string> { nameof(FullPath) });
+                yield return new ValidationResult("Pole jest wymagane.", new List<string> { nameof(FullPath) });
 
             }
         }
@@ -275,9 +275,9 @@ namespace PrilaDex.WebAPI.Interface.OwnOrders.ViewModels
             {
                 // The same failure is reported against all three members, so each field that could
                 // satisfy it is marked in the model state.
-                yield return new ValidationResult($"Pole jest wymagane, jeżeli pola Id i Code są puste.", new List<string> { nameof(Data) });
-                yield return new ValidationResult($"Pole jest wymagane, jeżeli pola Code i Data są puste.", new List<string> { nameof(Id) });
-                yield return new ValidationResult($"Pole jest wymagane, jeżeli pola Id i Data są puste.", new List<string> { nameof(Code) });
+                yield return new ValidationResult("Pole jest wymagane, jeżeli pola Id i Code są puste.", new List<string> { nameof(Data) });
+                yield return new ValidationResult("Pole jest wymagane, jeżeli pola Code i Data są puste.", new List<string> { nameof(Id) });
+                yield return new ValidationResult("Pole jest wymagane, jeżeli pola Id i Data są puste.", new List<string> { nameof(Code) });
             }
         }
     }
@@ -335,7 +335,7 @@ namespace PrilaDex.WebAPI.Interface.OwnOrders.ViewModels
         {
             if (string.IsNullOrEmpty(this.Name))
             {
-                yield return new ValidationResult($"Pole jest wymagane.", new List<string> { nameof(Name) });
+                yield return new ValidationResult("Pole jest wymagane.", new List<string> { nameof(Name) });
             }
         }
     }
@@ -360,7 +360,7 @@ namespace PrilaDex.WebAPI.Interface.OwnOrders.ViewModels
             // A Kind object that is sent must carry a Code. An absent Kind is not reported.
             if (string.IsNullOrEmpty(this.Code))
             {
-                yield return new ValidationResult($"Pole jest wymagane.", new List<string> { nameof(Code) });
+                yield return new ValidationResult("Pole jest wymagane.", new List<string> { nameof(Code) });
             }
         }
     }
@@ -401,20 +401,20 @@ namespace PrilaDex.WebAPI.Interface.OwnOrders.ViewModels
             // flagged.
             if (string.IsNullOrEmpty(this.Code) && string.IsNullOrEmpty(this.Name))
             {
-                yield return new ValidationResult($"Pole jest wymagane, jeżeli pole Code jest puste.", new List<string> { nameof(Name) });
-                yield return new ValidationResult($"Pole jest wymagane, jeżeli pole Name jest puste.", new List<string> { nameof(Code) });
+                yield return new ValidationResult("Pole jest wymagane, jeżeli pole Code jest puste.", new List<string> { nameof(Name) });
+                yield return new ValidationResult("Pole jest wymagane, jeżeli pole Name jest puste.", new List<string> { nameof(Code) });
             }
 
             // Zero is rejected along with negatives: a quantity of 0.00 fails, while 0.01 passes.
             if (this.Quantity <= 0.00M)
             {
-                yield return new ValidationResult($"Wartość pola nie może być mniejsza lub równa 0.00.", new List<string> { nameof(Quantity) });
+                yield return new ValidationResult("Wartość pola nie może być mniejsza lub równa 0.00.", new List<string> { nameof(Quantity) });
             }
 
             // Unlike Quantity, a Value of exactly 0.00 is allowed. Only negative values fail.
             if (this.Value < 0.00M)
             {
-                yield return new ValidationResult($"Wartość pola nie może być mniejsza od 0.00.", new List<string> { nameof(Value) });
+                yield return new ValidationResult("Wartość pola nie może być mniejsza od 0.00.", new List<string> { nameof(Value) });
             }
         }
     }
