@@ -174,7 +174,7 @@ namespace PrilaDex.WebAPI.Interface.FKF.Documents.ViewModels.Issue.PurchaseInvoi
                 {
                     yield return new ValidationResult(@"Wartość pola nie może być mniejsza lub równa 0.00, jeżeli pole Currency nie jest puste i wartość pola CurrencyRateTableId jest mniejsza lub równa 0.", new List<string>() { nameof(CurrencyRate) });
 
-                    yield return new ValidationResult($"Wartość pola nie może być mniejsza lub równa 0, jeżeli pole Currency nie jest puste i wartość pola CurrencyRate jest mniejsza lub równa 0.00.", new List<string>() { nameof(CurrencyRateTableId) });
+                    yield return new ValidationResult("Wartość pola nie może być mniejsza lub równa 0, jeżeli pole Currency nie jest puste i wartość pola CurrencyRate jest mniejsza lub równa 0.00.", new List<string>() { nameof(CurrencyRateTableId) });
                 }
 
                 // With a currency present, the Purchase rate type is refused on this document too.

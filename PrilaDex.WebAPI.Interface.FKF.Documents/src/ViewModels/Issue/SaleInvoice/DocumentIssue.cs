@@ -190,7 +190,7 @@ namespace PrilaDex.WebAPI.Interface.FKF.Documents.ViewModels.Issue.SaleInvoice
                         new List<string>() { nameof(CurrencyRate) });
 
                     yield return new ValidationResult(
-                        $"Wartość pola nie może być mniejsza lub równa 0, jeżeli pole Currency nie jest puste i wartość pola CurrencyRate jest mniejsza lub równa 0.00.",
+                        "Wartość pola nie może być mniejsza lub równa 0, jeżeli pole Currency nie jest puste i wartość pola CurrencyRate jest mniejsza lub równa 0.00.",
                         new List<string>() { nameof(CurrencyRateTableId) });
                 }
 
