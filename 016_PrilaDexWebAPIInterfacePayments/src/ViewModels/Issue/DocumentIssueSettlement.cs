@@ -38,7 +38,7 @@ namespace PrilaDex.WebAPI.Interface.Payments.ViewModels.Issue
             // A Value of zero is accepted. Only negative values are rejected.
             if (this.Value < 0)
             {
-                yield return new ValidationResult($"Wartość pola nie może być mniejsza niż 0.00.", new List<string> { nameof(Value) });
+                yield return new ValidationResult("Wartość pola nie może być mniejsza niż 0.00.", new List<string> { nameof(Value) });
             }
         }
     }

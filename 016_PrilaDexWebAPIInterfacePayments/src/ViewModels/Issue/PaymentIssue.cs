@@ -38,25 +38,25 @@ namespace PrilaDex.WebAPI.Interface.Payments.ViewModels.Issue
         {
             if (string.IsNullOrEmpty(this.TypeCode))
             {
-                yield return new ValidationResult($"Pole jest wymagane.", new List<string> { nameof(TypeCode) });
+                yield return new ValidationResult("Pole jest wymagane.", new List<string> { nameof(TypeCode) });
             }
 
             if (string.IsNullOrEmpty(this.Series))
             {
-                yield return new ValidationResult($"Pole jest wymagane.", new List<string> { nameof(Series) });
+                yield return new ValidationResult("Pole jest wymagane.", new List<string> { nameof(Series) });
             }
 
             // Subject is not checked here. Any checks on it come from its own Validate, if the
             // framework runs it.
             if (this.PaymentRegistry == null)
             {
-                yield return new ValidationResult($"Pole jest wymagane.", new List<string> { nameof(PaymentRegistry) });
+                yield return new ValidationResult("Pole jest wymagane.", new List<string> { nameof(PaymentRegistry) });
             }
 
             // A null TotalValue makes this comparison false, so null passes this rule.
             if (this.TotalValue < 0)
             {
-                yield return new ValidationResult($"Wartość pola nie może być mniejsza niż 0.00.", new List<string> { nameof(TotalValue) });
+                yield return new ValidationResult("Wartość pola nie może być mniejsza niż 0.00.", new List<string> { nameof(TotalValue) });
             }
 
             // Zero or null total with no settlements gives two results, one for each field, so a
@@ -65,8 +65,8 @@ namespace PrilaDex.WebAPI.Interface.Payments.ViewModels.Issue
             {
                 if ((this.Settlements == null) || (this.Settlements.Count == 0))
                 {
-                    yield return new ValidationResult($"Pole jest wymagane, jeżeli lista Settlements jest pusta.", new List<string> { nameof(TotalValue) });
-                    yield return new ValidationResult($"Lista nie może być pusta, jeżeli pole TotalValue jest puste.", new List<string> { nameof(Settlements) });
+                    yield return new ValidationResult("Pole jest wymagane, jeżeli lista Settlements jest pusta.", new List<string> { nameof(TotalValue) });
+                    yield return new ValidationResult("Lista nie może być pusta, jeżeli pole TotalValue jest puste.", new List<string> { nameof(Settlements) });
                 }
             }
 
@@ -74,7 +74,7 @@ namespace PrilaDex.WebAPI.Interface.Payments.ViewModels.Issue
             // passes.
             if ((!string.IsNullOrEmpty(this.Currency)) && (this.CurrencyRate <= 0))
             {
-                yield return new ValidationResult($"Wartość pola nie może być mniejsza lub równa 0.00, jeżeli pole Currency nie jest puste.", new List<string> { nameof(CurrencyRate) });
+                yield return new ValidationResult("Wartość pola nie może być mniejsza lub równa 0.00, jeżeli pole Currency nie jest puste.", new List<string> { nameof(CurrencyRate) });
             }
         }
     }

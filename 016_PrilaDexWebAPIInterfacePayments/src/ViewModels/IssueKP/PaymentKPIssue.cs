@@ -36,27 +36,27 @@ namespace PrilaDex.WebAPI.Interface.Payments.ViewModels.IssueKP
         {
             if (string.IsNullOrEmpty(this.TypeCode))
             {
-                yield return new ValidationResult($"Pole jest wymagane.", new List<string> { nameof(TypeCode) });
+                yield return new ValidationResult("Pole jest wymagane.", new List<string> { nameof(TypeCode) });
             }
 
             if (string.IsNullOrEmpty(this.Series))
             {
-                yield return new ValidationResult($"Pole jest wymagane.", new List<string> { nameof(Series) });
+                yield return new ValidationResult("Pole jest wymagane.", new List<string> { nameof(Series) });
             }
 
             if (this.Contractor == null)
             {
-                yield return new ValidationResult($"Pole jest wymagane.", new List<string> { nameof(Contractor) });
+                yield return new ValidationResult("Pole jest wymagane.", new List<string> { nameof(Contractor) });
             }
 
             if (this.PaymentRegistry == null)
             {
-                yield return new ValidationResult($"Pole jest wymagane.", new List<string> { nameof(PaymentRegistry) });
+                yield return new ValidationResult("Pole jest wymagane.", new List<string> { nameof(PaymentRegistry) });
             }
 
             if (this.TotalValue < 0)
             {
-                yield return new ValidationResult($"Wartość pola nie może być mniejsza niż 0.00.", new List<string> { nameof(TotalValue) });
+                yield return new ValidationResult("Wartość pola nie może być mniejsza niż 0.00.", new List<string> { nameof(TotalValue) });
             }
 
             // The same rule as in PaymentIssue, applied to Invoices: a zero or null total needs at
@@ -65,15 +65,15 @@ namespace PrilaDex.WebAPI.Interface.Payments.ViewModels.IssueKP
             {
                 if ((this.Invoices == null) || (this.Invoices.Count == 0))
                 {
-                    yield return new ValidationResult($"Pole jest wymagane, jeżeli lista Invoices jest pusta.", new List<string> { nameof(TotalValue) });
-                    yield return new ValidationResult($"Lista nie może być pusta, jeżeli pole TotalValue jest puste.", new List<string> { nameof(Invoices) });
+                    yield return new ValidationResult("Pole jest wymagane, jeżeli lista Invoices jest pusta.", new List<string> { nameof(TotalValue) });
+                    yield return new ValidationResult("Lista nie może być pusta, jeżeli pole TotalValue jest puste.", new List<string> { nameof(Invoices) });
                 }
             }
 
             // The rate is required to be positive only when a currency is set.
             if ((!string.IsNullOrEmpty(this.Currency)) && (this.CurrencyRate <= 0))
             {
-                yield return new ValidationResult($"Wartość pola nie może być mniejsza lub równa 0.00, jeżeli pole Currency nie jest puste.", new List<string> { nameof(CurrencyRate) });
+                yield return new ValidationResult("Wartość pola nie może być mniejsza lub równa 0.00, jeżeli pole Currency nie jest puste.", new List<string> { nameof(CurrencyRate) });
             }
         }
     }

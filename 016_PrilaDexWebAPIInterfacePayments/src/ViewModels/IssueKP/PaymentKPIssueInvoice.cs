@@ -33,7 +33,7 @@ namespace PrilaDex.WebAPI.Interface.Payments.ViewModels.IssueKP
 
             if (this.Value < 0)
             {
-                yield return new ValidationResult($"Wartość pola nie może być mniejsza niż 0.00.", new List<string> { nameof(Value) });
+                yield return new ValidationResult("Wartość pola nie może być mniejsza niż 0.00.", new List<string> { nameof(Value) });
             }
         }
     }
