@@ -12,7 +12,7 @@ namespace PrilaDex.WebAPI.Interface.Purchases.ViewModels
   /// </summary>
   public class PurchaseDocumentIssueContractor : IValidatableObject
   {
-    public System.Collections.Generic.IEnumerable<ValidationResult> Validate(ValidationContext validationContext)
+    public IEnumerable<ValidationResult> Validate(ValidationContext validationContext)
     {
       // An Id of zero or less counts as absent. When all three are missing, one error goes to each
       // field, and supplying any one of them clears all three.
