@@ -52,7 +52,7 @@ namespace PrilaDex.WebAPI.Interface.Reservations.ViewModels
 
             // Only membership in enumReservationMode is checked; no Mode value is rejected as
             // empty.
-            if (Enum.IsDefined(typeof(enumReservationMode), Mode) == false)
+            if (!Enum.IsDefined(typeof(enumReservationMode), Mode))
                 yield return new ValidationResult("Wartość pola nie znajduje się w zakresie wyliczenia enumReservationMode.", new List<string>() { nameof(Mode) });
         }
         #endregion
