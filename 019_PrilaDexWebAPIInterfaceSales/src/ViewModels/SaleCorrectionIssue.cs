@@ -18,7 +18,7 @@ namespace PrilaDex.WebAPI.Interface.Sales.ViewModels
         /// Errors are yielded lazily and independently, so one request can produce several results,
         /// including two for the same member.
         /// </summary>
-        public IEnumerable<System.ComponentModel.DataAnnotations.ValidationResult> Validate(System.ComponentModel.DataAnnotations.ValidationContext validationContext)
+        public IEnumerable<ValidationResult> Validate(ValidationContext validationContext)
         {
             // A missing or non-positive id counts as no id. Zero and negative values are treated
             // the same as null.
@@ -28,8 +28,8 @@ namespace PrilaDex.WebAPI.Interface.Sales.ViewModels
                 {
                     // When neither identifier is usable, the error is attached to both members so
                     // the caller sees the pair as alternatives.
-                    yield return new System.ComponentModel.DataAnnotations.ValidationResult("Pole jest wymagane, jeżeli pole MasterDocumentId jest puste.", new List<String> { "MasterDocumentNumber" });
-                    yield return new System.ComponentModel.DataAnnotations.ValidationResult("Pole jest wymagane, jeżeli pole MasterDocumentNumber jest puste.", new List<String> { "MasterDocumentId" });
+                    yield return new ValidationResult("Pole jest wymagane, jeżeli pole MasterDocumentId jest puste.", new List<String> { "MasterDocumentNumber" });
+                    yield return new ValidationResult("Pole jest wymagane, jeżeli pole MasterDocumentNumber jest puste.", new List<String> { "MasterDocumentId" });
                 }
             }
 
@@ -37,19 +37,19 @@ namespace PrilaDex.WebAPI.Interface.Sales.ViewModels
             // code. An empty string fails the same as null.
             if (string.IsNullOrEmpty(TypeCode))
             {
-                yield return new System.ComponentModel.DataAnnotations.ValidationResult("Pole jest wymagane.", new List<String> { "TypeCode" });
+                yield return new ValidationResult("Pole jest wymagane.", new List<String> { "TypeCode" });
             }
 
             if (string.IsNullOrEmpty(Series))
             {
-                yield return new System.ComponentModel.DataAnnotations.ValidationResult("Pole jest wymagane.", new List<String> { "Series" });
+                yield return new ValidationResult("Pole jest wymagane.", new List<String> { "Series" });
             }
 
             // This check runs only when MasterDocumentId is not given. With an empty number and no
             // id, MasterDocumentNumber is reported twice.
             if ((MasterDocumentId == null || MasterDocumentId <= 0) && string.IsNullOrEmpty(MasterDocumentNumber))
             {
-                yield return new System.ComponentModel.DataAnnotations.ValidationResult("Pole jest wymagane.", new List<String> { "MasterDocumentNumber" });
+                yield return new ValidationResult("Pole jest wymagane.", new List<String> { "MasterDocumentNumber" });
             }
 
             // Null means no attributes were sent. A value is accepted only if it is built from
@@ -57,7 +57,7 @@ namespace PrilaDex.WebAPI.Interface.Sales.ViewModels
             if (JPK_V7Attributes != null)
             {
                 if (!PrilaDex.WebAPI.Base.ExtensionMethods.Enum<enumJPK_V7DocumentAttribute>.ContainsFlags(JPK_V7Attributes.Value))
-                    yield return new System.ComponentModel.DataAnnotations.ValidationResult($"Wartość pola nie składa się z flag wyliczenia {nameof(enumJPK_V7DocumentAttribute)}.", new List<String> { "JPK_V7Attributes" });
+                    yield return new ValidationResult($"Wartość pola nie składa się z flag wyliczenia {nameof(enumJPK_V7DocumentAttribute)}.", new List<String> { "JPK_V7Attributes" });
             }
 
             // PaymentRegistry and PaymentFormId must come together: either both present, or
@@ -65,14 +65,14 @@ namespace PrilaDex.WebAPI.Interface.Sales.ViewModels
             if (PaymentRegistry != null)
             {
                 if ((PaymentFormId == null || PaymentFormId <= 0))
-                    yield return new System.ComponentModel.DataAnnotations.ValidationResult($"Pole jest wymagane, gdy pole {nameof(PaymentRegistry)} nie jest puste.", new List<String> { "PaymentFormId" });
+                    yield return new ValidationResult($"Pole jest wymagane, gdy pole {nameof(PaymentRegistry)} nie jest puste.", new List<String> { "PaymentFormId" });
             }
             else
             {
                 // The reverse case: a positive form id without a registry is reported against
                 // PaymentRegistry.
                 if (PaymentFormId != null && PaymentFormId > 0)
-                    yield return new System.ComponentModel.DataAnnotations.ValidationResult($"Pole jest wymagane, gdy pole {nameof(PaymentFormId)} nie jest puste.", new List<String> { nameof(PaymentRegistry) });
+                    yield return new ValidationResult($"Pole jest wymagane, gdy pole {nameof(PaymentFormId)} nie jest puste.", new List<String> { nameof(PaymentRegistry) });
             }
         }
 

@@ -14,11 +14,11 @@ namespace PrilaDex.WebAPI.Interface.Sales.ViewModels
         /// Only checks that Data is present. Whether the nested Data is validated depends on the
         /// caller's validator.
         /// </summary>
-        public IEnumerable<System.ComponentModel.DataAnnotations.ValidationResult> Validate(System.ComponentModel.DataAnnotations.ValidationContext validationContext)
+        public IEnumerable<ValidationResult> Validate(ValidationContext validationContext)
         {
             if (Data == null)
             {
-                yield return new System.ComponentModel.DataAnnotations.ValidationResult("Pole jest wymagane.", new List<String> { "Data" });
+                yield return new ValidationResult("Pole jest wymagane.", new List<String> { "Data" });
             }
         }
 

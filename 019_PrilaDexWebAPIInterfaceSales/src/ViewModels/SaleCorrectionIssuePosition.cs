@@ -12,15 +12,15 @@ namespace PrilaDex.WebAPI.Interface.Sales.ViewModels
     /// </summary>
     public class SaleCorrectionIssuePositionElement : IValidatableObject
     {
-        public virtual IEnumerable<System.ComponentModel.DataAnnotations.ValidationResult> Validate(System.ComponentModel.DataAnnotations.ValidationContext validationContext)
+        public virtual IEnumerable<ValidationResult> Validate(ValidationContext validationContext)
         {
             if (Quantity < 0.00M)
             {
-                yield return new System.ComponentModel.DataAnnotations.ValidationResult($"Wartość pola nie może być mniejsza od 0.00.", new List<String> { "Quantity" });
+                yield return new ValidationResult("Wartość pola nie może być mniejsza od 0.00.", new List<String> { "Quantity" });
             }
             if (Value < 0.00M)
             {
-                yield return new System.ComponentModel.DataAnnotations.ValidationResult($"Wartość pola nie może być mniejsza od 0.00.", new List<String> { "Value" });
+                yield return new ValidationResult("Wartość pola nie może być mniejsza od 0.00.", new List<String> { "Value" });
             }
         }
 
@@ -56,15 +56,15 @@ namespace PrilaDex.WebAPI.Interface.Sales.ViewModels
     /// </summary>
     public class SaleCorrectionIssuePosition : SaleCorrectionIssuePositionElement, IValidatableObject
     {
-        public override IEnumerable<System.ComponentModel.DataAnnotations.ValidationResult> Validate(System.ComponentModel.DataAnnotations.ValidationContext validationContext)
+        public override IEnumerable<ValidationResult> Validate(ValidationContext validationContext)
         {
             if (Quantity < 0.00M)
             {
-                yield return new System.ComponentModel.DataAnnotations.ValidationResult($"Wartość pola nie może być mniejsza od 0.00.", new List<String> { "Quantity" });
+                yield return new ValidationResult("Wartość pola nie może być mniejsza od 0.00.", new List<String> { "Quantity" });
             }
             if (Value < 0.00M)
             {
-                yield return new System.ComponentModel.DataAnnotations.ValidationResult($"Wartość pola nie może być mniejsza od 0.00.", new List<String> { "Value" });
+                yield return new ValidationResult("Wartość pola nie może być mniejsza od 0.00.", new List<String> { "Value" });
             }
             // A null or empty Elements list skips the sum check, so a position with no components
             // can have any non-negative Value.
@@ -75,7 +75,7 @@ namespace PrilaDex.WebAPI.Interface.Sales.ViewModels
                 // 15.50.
                 if (Elements.Select(x => x?.Value ?? 0.00M).Sum() != Value)
                 {
-                    yield return new System.ComponentModel.DataAnnotations.ValidationResult($"Wartość pola nie może być różna, niż suma wartości w kolekcji elementów.", new List<String> { "Value" });
+                    yield return new ValidationResult("Wartość pola nie może być różna, niż suma wartości w kolekcji elementów.", new List<String> { "Value" });
                 }
             }
         }

@@ -13,23 +13,23 @@ namespace PrilaDex.WebAPI.Interface.Sales.ViewModels
     /// </summary>
     public class SaleDocumentIssue: IValidatableObject
     {
-        public IEnumerable<System.ComponentModel.DataAnnotations.ValidationResult> Validate(System.ComponentModel.DataAnnotations.ValidationContext validationContext)
+        public IEnumerable<ValidationResult> Validate(ValidationContext validationContext)
         {
             // TypeCode, Series and Department are strings, so required-ness is checked in code. An
             // empty string is rejected like null.
             if (string.IsNullOrEmpty(TypeCode))
             {
-                yield return new System.ComponentModel.DataAnnotations.ValidationResult("Pole jest wymagane.", new List<String> { "TypeCode" });
+                yield return new ValidationResult("Pole jest wymagane.", new List<String> { "TypeCode" });
             }
 
             if (string.IsNullOrEmpty(Series))
             {
-                yield return new System.ComponentModel.DataAnnotations.ValidationResult("Pole jest wymagane.", new List<String> { "Series" });
+                yield return new ValidationResult("Pole jest wymagane.", new List<String> { "Series" });
             }
 
             if (string.IsNullOrEmpty(Department))
             {
-                yield return new System.ComponentModel.DataAnnotations.ValidationResult("Pole jest wymagane.", new List<String> { "Department" });
+                yield return new ValidationResult("Pole jest wymagane.", new List<String> { "Department" });
             }
 
             // A missing ReservationType is allowed. A value that is not a named member of
@@ -37,7 +37,7 @@ namespace PrilaDex.WebAPI.Interface.Sales.ViewModels
             if (ReservationType != null)
             {
                 if (!Enum.IsDefined(typeof(enumDocumentReservationType), ReservationType.Value))
-                    yield return new System.ComponentModel.DataAnnotations.ValidationResult($"Wartość pola nie znajduje się w zakresie wyliczenia {nameof(enumDocumentReservationType)}.", new List<String> { "ReservationType" });
+                    yield return new ValidationResult($"Wartość pola nie znajduje się w zakresie wyliczenia {nameof(enumDocumentReservationType)}.", new List<String> { "ReservationType" });
             }
 
             // SalePriceType and PriceKind are non-nullable, so an omitted value arrives as the
@@ -45,12 +45,12 @@ namespace PrilaDex.WebAPI.Interface.Sales.ViewModels
             // members is rejected.
             if (!Enum.IsDefined(typeof(enumSalePriceType), SalePriceType))
             {
-                yield return new System.ComponentModel.DataAnnotations.ValidationResult($"Wartość pola nie znajduje się w zakresie wyliczenia {nameof(enumSalePriceType)}.", new List<String> { "SalePriceType" });
+                yield return new ValidationResult($"Wartość pola nie znajduje się w zakresie wyliczenia {nameof(enumSalePriceType)}.", new List<String> { "SalePriceType" });
             }
 
             if (!Enum.IsDefined(typeof(enumPriceKind), PriceKind))
             {
-                yield return new System.ComponentModel.DataAnnotations.ValidationResult($"Wartość pola nie znajduje się w zakresie wyliczenia {nameof(enumPriceKind)}.", new List<String> { "PriceKind" });
+                yield return new ValidationResult($"Wartość pola nie znajduje się w zakresie wyliczenia {nameof(enumPriceKind)}.", new List<String> { "PriceKind" });
             }
 
             // IsDefined would reject combined flags, so flag-combination checking is used here
@@ -58,33 +58,33 @@ namespace PrilaDex.WebAPI.Interface.Sales.ViewModels
             if (JPK_V7Attributes != null)
             {
                 if (!PrilaDex.WebAPI.Base.ExtensionMethods.Enum<enumJPK_V7DocumentAttribute>.ContainsFlags(JPK_V7Attributes.Value))
-                    yield return new System.ComponentModel.DataAnnotations.ValidationResult($"Wartość pola nie składa się z flag wyliczenia {nameof(enumJPK_V7DocumentAttribute)}.", new List<String> { "JPK_V7Attributes" });
+                    yield return new ValidationResult($"Wartość pola nie składa się z flag wyliczenia {nameof(enumJPK_V7DocumentAttribute)}.", new List<String> { "JPK_V7Attributes" });
             }
 
             // Unlike the correction request, a new document always needs both a payment registry
             // and a payment form.
             if (PaymentRegistry == null)
             {
-                yield return new System.ComponentModel.DataAnnotations.ValidationResult($"Pole jest wymagane.", new List<String> { "PaymentRegistry" });
+                yield return new ValidationResult("Pole jest wymagane.", new List<String> { "PaymentRegistry" });
             }
 
             // PaymentFormId is a non-nullable int, so an omitted value arrives as 0 and fails
             // here.
             if (PaymentFormId <= 0)
             {
-                yield return new System.ComponentModel.DataAnnotations.ValidationResult($"Pole jest wymagane.", new List<String> { "PaymentFormId" });
+                yield return new ValidationResult("Pole jest wymagane.", new List<String> { "PaymentFormId" });
             }
 
             // Null and empty are reported with different messages. At least one position is
             // required.
             if (Positions == null)
             {
-                yield return new System.ComponentModel.DataAnnotations.ValidationResult($"Pole jest wymagane.", new List<String> { "Positions" });
+                yield return new ValidationResult("Pole jest wymagane.", new List<String> { "Positions" });
             }
 
             if (Positions != null && Positions.Count == 0)
             {
-                yield return new System.ComponentModel.DataAnnotations.ValidationResult($"Lista nie może być pusta.", new List<String> { "Positions" });
+                yield return new ValidationResult("Lista nie może być pusta.", new List<String> { "Positions" });
             }
         }
 

@@ -10,11 +10,11 @@ namespace PrilaDex.WebAPI.Interface.Sales.ViewModels
     /// </summary>
     public class SaleDocumentIssueCatalog: IValidatableObject
     {
-        public IEnumerable<System.ComponentModel.DataAnnotations.ValidationResult> Validate(System.ComponentModel.DataAnnotations.ValidationContext validationContext)
+        public IEnumerable<ValidationResult> Validate(ValidationContext validationContext)
         {
             if (string.IsNullOrEmpty(FullPath))
             {
-                yield return new System.ComponentModel.DataAnnotations.ValidationResult("Pole jest wymagane.", new List<String> { "FullPath" });
+                yield return new ValidationResult("Pole jest wymagane.", new List<String> { "FullPath" });
             }
         }
 

@@ -10,7 +10,7 @@ namespace PrilaDex.WebAPI.Interface.Sales.ViewModels
     /// </summary>
     public class SaleDocumentIssueContractor : IValidatableObject
     {
-        public IEnumerable<System.ComponentModel.DataAnnotations.ValidationResult> Validate(System.ComponentModel.DataAnnotations.ValidationContext validationContext)
+        public IEnumerable<ValidationResult> Validate(ValidationContext validationContext)
         {
             // An Id of zero or less is treated as missing, and an empty Code as absent.
             if (Id == null || Id <= 0)
@@ -19,9 +19,9 @@ namespace PrilaDex.WebAPI.Interface.Sales.ViewModels
                 {
                     // The error is attached to all three members so each one is shown as a
                     // possible way to satisfy the rule.
-                    yield return new System.ComponentModel.DataAnnotations.ValidationResult("Pole jest wymagane, jeżeli pola Id i Code są puste.", new List<String> { "Data" });
-                    yield return new System.ComponentModel.DataAnnotations.ValidationResult("Pole jest wymagane, jeżeli pola Code i Data są puste.", new List<String> { "Id" });
-                    yield return new System.ComponentModel.DataAnnotations.ValidationResult("Pole jest wymagane, jeżeli pola Id i Data są puste.", new List<String> { "Code" });
+                    yield return new ValidationResult("Pole jest wymagane, jeżeli pola Id i Code są puste.", new List<String> { "Data" });
+                    yield return new ValidationResult("Pole jest wymagane, jeżeli pola Code i Data są puste.", new List<String> { "Id" });
+                    yield return new ValidationResult("Pole jest wymagane, jeżeli pola Id i Data są puste.", new List<String> { "Code" });
                 }
             }
         }
@@ -58,11 +58,11 @@ namespace PrilaDex.WebAPI.Interface.Sales.ViewModels
     /// </summary>
     public class SaleDocumentIssueContractorData : IValidatableObject
     {
-        public IEnumerable<System.ComponentModel.DataAnnotations.ValidationResult> Validate(System.ComponentModel.DataAnnotations.ValidationContext validationContext)
+        public IEnumerable<ValidationResult> Validate(ValidationContext validationContext)
         {
             if (string.IsNullOrEmpty(Name))
             {
-                yield return new System.ComponentModel.DataAnnotations.ValidationResult("Pole jest wymagane.", new List<String> { "Name" });
+                yield return new ValidationResult("Pole jest wymagane.", new List<String> { "Name" });
             }
         }
 

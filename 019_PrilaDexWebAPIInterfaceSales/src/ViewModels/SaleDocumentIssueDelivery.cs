@@ -10,15 +10,15 @@ namespace PrilaDex.WebAPI.Interface.Sales.ViewModels
     /// </summary>
     public class SaleDocumentIssueDelivery : IValidatableObject
     {
-        public IEnumerable<System.ComponentModel.DataAnnotations.ValidationResult> Validate(System.ComponentModel.DataAnnotations.ValidationContext validationContext)
+        public IEnumerable<ValidationResult> Validate(ValidationContext validationContext)
         {
             // A non-positive Id counts as missing. Code is required only in that case.
             if (Id == null || Id <= 0)
             {
                 if (string.IsNullOrEmpty(Code))
                 {
-                    yield return new System.ComponentModel.DataAnnotations.ValidationResult("Pole jest wymagane, jeżeli pole Id jest puste.", new List<String> { "Code" });
-                    yield return new System.ComponentModel.DataAnnotations.ValidationResult("Pole jest wymagane, jeżeli pole Code jest puste.", new List<String> { "Id" });
+                    yield return new ValidationResult("Pole jest wymagane, jeżeli pole Id jest puste.", new List<String> { "Code" });
+                    yield return new ValidationResult("Pole jest wymagane, jeżeli pole Code jest puste.", new List<String> { "Id" });
                 }
             }
 
@@ -26,7 +26,7 @@ namespace PrilaDex.WebAPI.Interface.Sales.ViewModels
             // correction elements.
             if (Quantity <= 0.00M)
             {
-                yield return new System.ComponentModel.DataAnnotations.ValidationResult("Wartość pola nie może być mniejsza lub równa 0.00.", new List<String> { "Quantity" });
+                yield return new ValidationResult("Wartość pola nie może być mniejsza lub równa 0.00.", new List<String> { "Quantity" });
             }
         }
 
