@@ -108,7 +108,7 @@ namespace PrilaDex.WebAPI.Interface.Tests
             Assert.Equal(new[] { IdOrCode[0], IdOrCode[1], "\"Wartość pola nie może być mniejsza lub równa 0.00.\" [Quantity]" },
                 Body.Validate<WarehouseDocumentIssueDelivery>("{'Id':-3}"));
             Assert.Equal(new[] { Required + " [FullPath]" }, Body.Validate<WarehouseDocumentIssueCatalog>("{}"));
-            Assert.Equal(new[] { Required + " [Code]" }, Body.Validate<WarehouseDocumentssueKind>("{}"));
+            Assert.Equal(new[] { Required + " [Code]" }, Body.Validate<WarehouseDocumentIssueKind>("{}"));
         }
     }
 }

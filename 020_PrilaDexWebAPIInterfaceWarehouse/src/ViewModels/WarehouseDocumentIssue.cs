@@ -122,7 +122,7 @@ namespace PrilaDex.WebAPI.Interface.Warehouse.ViewModels
         /// <summary>
         /// Rodzaj dokumentu
         /// </summary>
-        public WarehouseDocumentssueKind Kind { get; set; }
+        public WarehouseDocumentIssueKind Kind { get; set; }
         /// <summary>
         /// Znacznik dokumentu
         /// </summary>

@@ -6,7 +6,7 @@ namespace PrilaDex.WebAPI.Interface.Warehouse.ViewModels
     /// <summary>
     /// Rodzaj dokumentu
     /// </summary>
-    public class WarehouseDocumentssueKind : IValidatableObject
+    public class WarehouseDocumentIssueKind : IValidatableObject
     {
         #region Validation
 
