@@ -33,11 +33,9 @@ namespace PrilaDex.WebAPI.Interface.FKF.Documents.ViewModels.Issue.Custom
             // as a number from 0 to 100 inclusive, e.g. "23" or "8".
             if (!"ZW".Equals(this.VatRate, StringComparison.InvariantCultureIgnoreCase) && !"NP".Equals(this.VatRate, StringComparison.InvariantCultureIgnoreCase) && !"BP".Equals(this.VatRate, StringComparison.InvariantCultureIgnoreCase))
             {
-                decimal parsedVatRate;
-
                 // TryParse uses the current culture, so the accepted decimal separator depends on
                 // the server culture.
-                if (!Decimal.TryParse(this.VatRate, out parsedVatRate) || (parsedVatRate < 0M) || (parsedVatRate > 100M))
+                if (!Decimal.TryParse(this.VatRate, out var parsedVatRate) || (parsedVatRate < 0M) || (parsedVatRate > 100M))
                 {
                     yield return new ValidationResult("Wartość pola nie jest równa \"ZW\", \"NP\", \"BP\" lub nie jest liczbą z przedziału od 0.00 do 100.00", new List<string> { "VatRate" });
                 }
