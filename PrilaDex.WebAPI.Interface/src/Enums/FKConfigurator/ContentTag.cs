@@ -19,32 +19,32 @@ namespace PrilaDex.WebAPI.Interface.Enums.FKConfigurator
         /// <summary>
         /// Numer dokumentu
         /// </summary>
-        [DictionaryDescription(@"#N", "Numer dokumentu")]
+        [DictionaryDescription("#N", "Numer dokumentu")]
         DocumentNumber = 1,
         /// <summary>
         /// Data dokumentu
         /// </summary>
-        [DictionaryDescription(@"#D", "Data dokumentu")]
+        [DictionaryDescription("#D", "Data dokumentu")]
         DocumentDate = 2,
         /// <summary>
         /// Opis dokumentu
         /// </summary>
-        [DictionaryDescription(@"#O", "Opis dokumentu")]
+        [DictionaryDescription("#O", "Opis dokumentu")]
         DocumentDescription = 3,
         /// <summary>
         /// Kod kontrahenta
         /// </summary>
-        [DictionaryDescription(@"#K", "Kod kontrahenta")]
+        [DictionaryDescription("#K", "Kod kontrahenta")]
         ContractorCode = 4,
         /// <summary>
         /// Kod towaru
         /// </summary>
-        [DictionaryDescription(@"#T", "Kod towaru")]
+        [DictionaryDescription("#T", "Kod towaru")]
         ProductCode = 5,
         /// <summary>
         /// Opis pozycji
         /// </summary>
-        [DictionaryDescription(@"#P", "Opis pozycji")]
+        [DictionaryDescription("#P", "Opis pozycji")]
         ProductName = 6
     }
 }

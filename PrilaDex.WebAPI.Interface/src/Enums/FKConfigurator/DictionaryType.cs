@@ -39,132 +39,132 @@ namespace PrilaDex.WebAPI.Interface.Enums.FKConfigurator
         /// <summary>
         /// #RT - Rodzaj towaru
         /// </summary>
-        [DictionaryDescription(@"#RT", "Rodzaj towaru")]
+        [DictionaryDescription("#RT", "Rodzaj towaru")]
         ProductType = 1,
         /// <summary>
         /// #T - Towar
         /// </summary>
-        [DictionaryDescription(@"#T", "Towar")]
+        [DictionaryDescription("#T", "Towar")]
         Product = 2,
         /// <summary>
         /// #RK - Rodzaj kontrahenta
         /// </summary>
-        [DictionaryDescription(@"#RK", "Rodzaj kontrahenta")]
+        [DictionaryDescription("#RK", "Rodzaj kontrahenta")]
         ContractorType = 3,
         /// <summary>
         /// #K - Kontrahent
         /// </summary>
-        [DictionaryDescription(@"#K", "Kontrahent")]
+        [DictionaryDescription("#K", "Kontrahent")]
         Contractor = 4,
         /// <summary>
         /// #D - Dział
         /// </summary>
-        [DictionaryDescription(@"#D", "Dział")]
+        [DictionaryDescription("#D", "Dział")]
         Department = 5,
         /// <summary>
         /// #RC - Rodzaj kosztu
         /// </summary>
-        [DictionaryDescription(@"#RC", "Rodzaj kosztu")]
+        [DictionaryDescription("#RC", "Rodzaj kosztu")]
         CostType = 6,
         /// <summary>
         /// #A01
         /// </summary>
-        [DictionaryDescription(@"#A01")]
+        [DictionaryDescription("#A01")]
         A01 = 101,
         /// <summary>
         /// #A02
         /// </summary>
-        [DictionaryDescription(@"#A02")]
+        [DictionaryDescription("#A02")]
         A02 = 102,
         /// <summary>
         /// #A03
         /// </summary>
-        [DictionaryDescription(@"#A03")]
+        [DictionaryDescription("#A03")]
         A03 = 103,
         /// <summary>
         /// #A04
         /// </summary>
-        [DictionaryDescription(@"#A04")]
+        [DictionaryDescription("#A04")]
         A04 = 104,
         /// <summary>
         /// #A05
         /// </summary>
-        [DictionaryDescription(@"#A05")]
+        [DictionaryDescription("#A05")]
         A05 = 105,
         /// <summary>
         /// #A06
         /// </summary>
-        [DictionaryDescription(@"#A06")]
+        [DictionaryDescription("#A06")]
         A06 = 106,
         /// <summary>
         /// #A07
         /// </summary>
-        [DictionaryDescription(@"#A07")]
+        [DictionaryDescription("#A07")]
         A07 = 107,
         /// <summary>
         /// #A08
         /// </summary>
-        [DictionaryDescription(@"#A08")]
+        [DictionaryDescription("#A08")]
         A08 = 108,
         /// <summary>
         /// #A09
         /// </summary>
-        [DictionaryDescription(@"#A09")]
+        [DictionaryDescription("#A09")]
         A09 = 109,
         /// <summary>
         /// #A10
         /// </summary>
-        [DictionaryDescription(@"#A10")]
+        [DictionaryDescription("#A10")]
         A10 = 110,
         /// <summary>
         /// #A11
         /// </summary>
-        [DictionaryDescription(@"#A11")]
+        [DictionaryDescription("#A11")]
         A11 = 111,
         /// <summary>
         /// #A12
         /// </summary>
-        [DictionaryDescription(@"#A12")]
+        [DictionaryDescription("#A12")]
         A12 = 112,
         /// <summary>
         /// #A13
         /// </summary>
-        [DictionaryDescription(@"#A13")]
+        [DictionaryDescription("#A13")]
         A13 = 113,
         /// <summary>
         /// #A14
         /// </summary>
-        [DictionaryDescription(@"#A14")]
+        [DictionaryDescription("#A14")]
         A14 = 114,
         /// <summary>
         /// #A15
         /// </summary>
-        [DictionaryDescription(@"#A15")]
+        [DictionaryDescription("#A15")]
         A15 = 115,
         /// <summary>
         /// #A16
         /// </summary>
-        [DictionaryDescription(@"#A16")]
+        [DictionaryDescription("#A16")]
         A16 = 116,
         /// <summary>
         /// #A17
         /// </summary>
-        [DictionaryDescription(@"#A17")]
+        [DictionaryDescription("#A17")]
         A17 = 117,
         /// <summary>
         /// #A18
         /// </summary>
-        [DictionaryDescription(@"#A18")]
+        [DictionaryDescription("#A18")]
         A18 = 118,
         /// <summary>
         /// #A19
         /// </summary>
-        [DictionaryDescription(@"#A19")]
+        [DictionaryDescription("#A19")]
         A19 = 119,
         /// <summary>
         /// #A20
         /// </summary>
-        [DictionaryDescription(@"#A20")]
+        [DictionaryDescription("#A20")]
         A20 = 120
     }
 }
