@@ -172,7 +172,7 @@ namespace PrilaDex.WebAPI.Interface.FKF.Documents.ViewModels.Issue.PurchaseInvoi
                 // 0, both fields get their own result.
                 if (CurrencyRate <= 0.00m && CurrencyRateTableId <= 0)
                 {
-                    yield return new ValidationResult(@"Wartość pola nie może być mniejsza lub równa 0.00, jeżeli pole Currency nie jest puste i wartość pola CurrencyRateTableId jest mniejsza lub równa 0.", new List<string>() { nameof(CurrencyRate) });
+                    yield return new ValidationResult("Wartość pola nie może być mniejsza lub równa 0.00, jeżeli pole Currency nie jest puste i wartość pola CurrencyRateTableId jest mniejsza lub równa 0.", new List<string>() { nameof(CurrencyRate) });
 
                     yield return new ValidationResult("Wartość pola nie może być mniejsza lub równa 0, jeżeli pole Currency nie jest puste i wartość pola CurrencyRate jest mniejsza lub równa 0.00.", new List<string>() { nameof(CurrencyRateTableId) });
                 }
